@@ -108,3 +108,116 @@ namespace pritelor.protocol {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Payload : pb::GeneratedMessage<Payload, Payload.Builder> {
+    public static Payload DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_Payload__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Payload, Payload.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_Payload__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Payload prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasContentHandle { get { return Has(0); } }
+    public string ContentHandle { get { return Get<string>(0); } }
+    public bool HasDataSize { get { return Has(1); } }
+    public uint DataSize { get { return Get<uint>(1); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> CustomList { get { return List<global::pritelor.protocol.attribute.Attribute>(2); } }
+    public int CustomCount { get { return CustomList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Payload, Builder> {
+      public string ContentHandle { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetContentHandle(string value) { return Set(0, value); }
+      public Builder ClearContentHandle() { return Clear(0); }
+      public uint DataSize { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetDataSize(uint value) { return Set(1, value); }
+      public Builder ClearDataSize() { return Clear(1); }
+      public Builder AddCustom(global::pritelor.protocol.attribute.Attribute value) { return Add(2, value); }
+      public Builder ClearCustom() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Dependency : pb::GeneratedMessage<Dependency, Dependency.Builder> {
+    public static Dependency DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_Dependency__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Dependency, Dependency.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_Dependency__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Dependency prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasResourceHandle { get { return Has(0); } }
+    public string ResourceHandle { get { return Get<string>(0); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> CustomList { get { return List<global::pritelor.protocol.attribute.Attribute>(1); } }
+    public int CustomCount { get { return CustomList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Dependency, Builder> {
+      public string ResourceHandle { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetResourceHandle(string value) { return Set(0, value); }
+      public Builder ClearResourceHandle() { return Clear(0); }
+      public Builder AddCustom(global::pritelor.protocol.attribute.Attribute value) { return Add(1, value); }
+      public Builder ClearCustom() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Metadata : pb::GeneratedMessage<Metadata, Metadata.Builder> {
+    public static Metadata DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_Metadata__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Metadata, Metadata.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_Metadata__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Metadata prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.Dependency> DependencyList { get { return List<global::pritelor.protocol.Dependency>(0); } }
+    public int DependencyCount { get { return DependencyList.Count; } }
+    public scg::IList<global::pritelor.protocol.Payload> PayloadList { get { return List<global::pritelor.protocol.Payload>(1); } }
+    public int PayloadCount { get { return PayloadList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Metadata, Builder> {
+      public Builder AddDependency(global::pritelor.protocol.Dependency value) { return Add(0, value); }
+      public Builder ClearDependency() { return Clear(0); }
+      public Builder AddPayload(global::pritelor.protocol.Payload value) { return Add(1, value); }
+      public Builder ClearPayload() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class IndexEntry : pb::GeneratedMessage<IndexEntry, IndexEntry.Builder> {
+    public static IndexEntry DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_IndexEntry__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<IndexEntry, IndexEntry.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_IndexEntry__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(IndexEntry prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasName { get { return Has(0); } }
+    public string Name { get { return Get<string>(0); } }
+    public bool HasUrl { get { return Has(1); } }
+    public string Url { get { return Get<string>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<IndexEntry, Builder> {
+      public string Name { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetName(string value) { return Set(0, value); }
+      public Builder ClearName() { return Clear(0); }
+      public string Url { get { return Get<string>(1); } set { Set(1, value); } }
+      public Builder SetUrl(string value) { return Set(1, value); }
+      public Builder ClearUrl() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ResourceIndex : pb::GeneratedMessage<ResourceIndex, ResourceIndex.Builder> {
+    public static ResourceIndex DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_ResourceIndex__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ResourceIndex, ResourceIndex.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Resource.internal__static_pritelor_protocol_ResourceIndex__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ResourceIndex prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.IndexEntry> EntryList { get { return List<global::pritelor.protocol.IndexEntry>(0); } }
+    public int EntryCount { get { return EntryList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ResourceIndex, Builder> {
+      public Builder AddEntry(global::pritelor.protocol.IndexEntry value) { return Add(0, value); }
+      public Builder ClearEntry() { return Clear(0); }
+    }
+  }
+}

@@ -116,3 +116,106 @@ namespace pritelor.protocol {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class NO_RESPONSE : pb::GeneratedMessage<NO_RESPONSE, NO_RESPONSE.Builder> {
+    public static NO_RESPONSE DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_NO_RESPONSE__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<NO_RESPONSE, NO_RESPONSE.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_NO_RESPONSE__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(NO_RESPONSE prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<NO_RESPONSE, Builder> {
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Address : pb::GeneratedMessage<Address, Address.Builder> {
+    public static Address DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_Address__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Address, Address.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_Address__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Address prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAddress_ { get { return Has(0); } }
+    public string Address_ { get { return Get<string>(0); } }
+    public bool HasPort { get { return Has(1); } }
+    public uint Port { get { return Get<uint>(1); } }
+    public bool HasNext { get { return Has(2); } }
+    public global::pritelor.protocol.Address Next { get { return Get<global::pritelor.protocol.Address>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Address, Builder> {
+      public string Address_ { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetAddress_(string value) { return Set(0, value); }
+      public Builder ClearAddress_() { return Clear(0); }
+      public uint Port { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetPort(uint value) { return Set(1, value); }
+      public Builder ClearPort() { return Clear(1); }
+      public global::pritelor.protocol.Address Next { get { return Get<global::pritelor.protocol.Address>(2); } set { Set(2, value); } }
+      public Builder SetNext(global::pritelor.protocol.Address value) { return Set(2, value); }
+      public Builder ClearNext() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ProcessId : pb::GeneratedMessage<ProcessId, ProcessId.Builder> {
+    public static ProcessId DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_ProcessId__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ProcessId, ProcessId.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_ProcessId__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ProcessId prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasLabel { get { return Has(0); } }
+    public uint Label { get { return Get<uint>(0); } }
+    public bool HasEpoch { get { return Has(1); } }
+    public uint Epoch { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ProcessId, Builder> {
+      public uint Label { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetLabel(uint value) { return Set(0, value); }
+      public Builder ClearLabel() { return Clear(0); }
+      public uint Epoch { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetEpoch(uint value) { return Set(1, value); }
+      public Builder ClearEpoch() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ObjectAddress : pb::GeneratedMessage<ObjectAddress, ObjectAddress.Builder> {
+    public static ObjectAddress DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_ObjectAddress__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ObjectAddress, ObjectAddress.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_ObjectAddress__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ObjectAddress prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasHost { get { return Has(0); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(0); } }
+    public bool HasObjectId { get { return Has(1); } }
+    public ulong ObjectId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ObjectAddress, Builder> {
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(0); } set { Set(0, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(0, value); }
+      public Builder ClearHost() { return Clear(0); }
+      public ulong ObjectId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetObjectId(ulong value) { return Set(1, value); }
+      public Builder ClearObjectId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class NoData : pb::GeneratedMessage<NoData, NoData.Builder> {
+    public static NoData DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_NoData__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<NoData, NoData.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.Rpc.internal__static_pritelor_protocol_NoData__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(NoData prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<NoData, Builder> {
+    }
+  }
+}

@@ -1,5 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
 namespace pritelor.protocol.connection {
   #region ENUMs
   #endregion
@@ -174,4 +175,227 @@ namespace pritelor.protocol.connection {
     
   }
   #endregion
+}
+
+namespace pritelor.protocol.connection {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ConnectRequest : pb::GeneratedMessage<ConnectRequest, ConnectRequest.Builder> {
+    public static ConnectRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_ConnectRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ConnectRequest, ConnectRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_ConnectRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ConnectRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasClientId { get { return Has(0); } }
+    public global::pritelor.protocol.ProcessId ClientId { get { return Get<global::pritelor.protocol.ProcessId>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ConnectRequest, Builder> {
+      public global::pritelor.protocol.ProcessId ClientId { get { return Get<global::pritelor.protocol.ProcessId>(0); } set { Set(0, value); } }
+      public Builder SetClientId(global::pritelor.protocol.ProcessId value) { return Set(0, value); }
+      public Builder ClearClientId() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ConnectResponse : pb::GeneratedMessage<ConnectResponse, ConnectResponse.Builder> {
+    public static ConnectResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_ConnectResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ConnectResponse, ConnectResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_ConnectResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ConnectResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasServerId { get { return Has(0); } }
+    public global::pritelor.protocol.ProcessId ServerId { get { return Get<global::pritelor.protocol.ProcessId>(0); } }
+    public bool HasClientId { get { return Has(1); } }
+    public global::pritelor.protocol.ProcessId ClientId { get { return Get<global::pritelor.protocol.ProcessId>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ConnectResponse, Builder> {
+      public global::pritelor.protocol.ProcessId ServerId { get { return Get<global::pritelor.protocol.ProcessId>(0); } set { Set(0, value); } }
+      public Builder SetServerId(global::pritelor.protocol.ProcessId value) { return Set(0, value); }
+      public Builder ClearServerId() { return Clear(0); }
+      public global::pritelor.protocol.ProcessId ClientId { get { return Get<global::pritelor.protocol.ProcessId>(1); } set { Set(1, value); } }
+      public Builder SetClientId(global::pritelor.protocol.ProcessId value) { return Set(1, value); }
+      public Builder ClearClientId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BoundService : pb::GeneratedMessage<BoundService, BoundService.Builder> {
+    public static BoundService DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_BoundService__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BoundService, BoundService.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_BoundService__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BoundService prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasHash { get { return Has(0); } }
+    public uint Hash { get { return Get<uint>(0); } }
+    public bool HasId { get { return Has(1); } }
+    public uint Id { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BoundService, Builder> {
+      public uint Hash { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetHash(uint value) { return Set(0, value); }
+      public Builder ClearHash() { return Clear(0); }
+      public uint Id { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetId(uint value) { return Set(1, value); }
+      public Builder ClearId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BindRequest : pb::GeneratedMessage<BindRequest, BindRequest.Builder> {
+    public static BindRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_BindRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BindRequest, BindRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_BindRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BindRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<uint> ImportedServiceHashList { get { return List<uint>(0); } }
+    public int ImportedServiceHashCount { get { return ImportedServiceHashList.Count; } }
+    public scg::IList<global::pritelor.protocol.connection.BoundService> ExportedServiceList { get { return List<global::pritelor.protocol.connection.BoundService>(1); } }
+    public int ExportedServiceCount { get { return ExportedServiceList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BindRequest, Builder> {
+      public Builder AddImportedServiceHash(uint value) { return Add(0, value); }
+      public Builder ClearImportedServiceHash() { return Clear(0); }
+      public Builder AddExportedService(global::pritelor.protocol.connection.BoundService value) { return Add(1, value); }
+      public Builder ClearExportedService() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BindResponse : pb::GeneratedMessage<BindResponse, BindResponse.Builder> {
+    public static BindResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_BindResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BindResponse, BindResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_BindResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BindResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<uint> ImportedServiceIdList { get { return List<uint>(0); } }
+    public int ImportedServiceIdCount { get { return ImportedServiceIdList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BindResponse, Builder> {
+      public Builder AddImportedServiceId(uint value) { return Add(0, value); }
+      public Builder ClearImportedServiceId() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class EchoRequest : pb::GeneratedMessage<EchoRequest, EchoRequest.Builder> {
+    public static EchoRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_EchoRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<EchoRequest, EchoRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_EchoRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(EchoRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasTime { get { return Has(0); } }
+    public ulong Time { get { return Get<ulong>(0); } }
+    public bool HasNetworkOnly { get { return Has(1); } }
+    public bool NetworkOnly { get { return Get<bool>(1); } }
+    public bool HasPayload { get { return Has(2); } }
+    public pb::ByteString Payload { get { return Get<pb::ByteString>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<EchoRequest, Builder> {
+      public ulong Time { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetTime(ulong value) { return Set(0, value); }
+      public Builder ClearTime() { return Clear(0); }
+      public bool NetworkOnly { get { return Get<bool>(1); } set { Set(1, value); } }
+      public Builder SetNetworkOnly(bool value) { return Set(1, value); }
+      public Builder ClearNetworkOnly() { return Clear(1); }
+      public pb::ByteString Payload { get { return Get<pb::ByteString>(2); } set { Set(2, value); } }
+      public Builder SetPayload(pb::ByteString value) { return Set(2, value); }
+      public Builder ClearPayload() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class EchoResponse : pb::GeneratedMessage<EchoResponse, EchoResponse.Builder> {
+    public static EchoResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_EchoResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<EchoResponse, EchoResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_EchoResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(EchoResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasTime { get { return Has(0); } }
+    public ulong Time { get { return Get<ulong>(0); } }
+    public bool HasPayload { get { return Has(1); } }
+    public pb::ByteString Payload { get { return Get<pb::ByteString>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<EchoResponse, Builder> {
+      public ulong Time { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetTime(ulong value) { return Set(0, value); }
+      public Builder ClearTime() { return Clear(0); }
+      public pb::ByteString Payload { get { return Get<pb::ByteString>(1); } set { Set(1, value); } }
+      public Builder SetPayload(pb::ByteString value) { return Set(1, value); }
+      public Builder ClearPayload() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class DisconnectRequest : pb::GeneratedMessage<DisconnectRequest, DisconnectRequest.Builder> {
+    public static DisconnectRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_DisconnectRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<DisconnectRequest, DisconnectRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_DisconnectRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(DisconnectRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasErrorCode { get { return Has(0); } }
+    public uint ErrorCode { get { return Get<uint>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<DisconnectRequest, Builder> {
+      public uint ErrorCode { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetErrorCode(uint value) { return Set(0, value); }
+      public Builder ClearErrorCode() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class DisconnectNotification : pb::GeneratedMessage<DisconnectNotification, DisconnectNotification.Builder> {
+    public static DisconnectNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_DisconnectNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<DisconnectNotification, DisconnectNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_DisconnectNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(DisconnectNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasErrorCode { get { return Has(0); } }
+    public uint ErrorCode { get { return Get<uint>(0); } }
+    public bool HasReason { get { return Has(1); } }
+    public string Reason { get { return Get<string>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<DisconnectNotification, Builder> {
+      public uint ErrorCode { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetErrorCode(uint value) { return Set(0, value); }
+      public Builder ClearErrorCode() { return Clear(0); }
+      public string Reason { get { return Get<string>(1); } set { Set(1, value); } }
+      public Builder SetReason(string value) { return Set(1, value); }
+      public Builder ClearReason() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class NullRequest : pb::GeneratedMessage<NullRequest, NullRequest.Builder> {
+    public static NullRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_NullRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<NullRequest, NullRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_NullRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(NullRequest prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<NullRequest, Builder> {
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class EncryptRequest : pb::GeneratedMessage<EncryptRequest, EncryptRequest.Builder> {
+    public static EncryptRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_EncryptRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<EncryptRequest, EncryptRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.connection.Connection.internal__static_pritelor_protocol_connection_EncryptRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(EncryptRequest prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<EncryptRequest, Builder> {
+    }
+  }
 }

@@ -83,3 +83,113 @@ namespace pritelor.protocol.exchange {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol.exchange {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PartitionId : pb::GeneratedMessage<PartitionId, PartitionId.Builder> {
+    public static PartitionId DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.Exchange.internal__static_pritelor_protocol_exchange_PartitionId__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PartitionId, PartitionId.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.Exchange.internal__static_pritelor_protocol_exchange_PartitionId__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PartitionId prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasHigh { get { return Has(0); } }
+    public ulong High { get { return Get<ulong>(0); } }
+    public bool HasLow { get { return Has(1); } }
+    public ulong Low { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PartitionId, Builder> {
+      public ulong High { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetHigh(ulong value) { return Set(0, value); }
+      public Builder ClearHigh() { return Clear(0); }
+      public ulong Low { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetLow(ulong value) { return Set(1, value); }
+      public Builder ClearLow() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BlobFrom : pb::GeneratedMessage<BlobFrom, BlobFrom.Builder> {
+    public static BlobFrom DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.Exchange.internal__static_pritelor_protocol_exchange_BlobFrom__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BlobFrom, BlobFrom.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.Exchange.internal__static_pritelor_protocol_exchange_BlobFrom__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BlobFrom prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSource { get { return Has(0); } }
+    public uint Source { get { return Get<uint>(0); } }
+    public bool HasData { get { return Has(1); } }
+    public pb::ByteString Data { get { return Get<pb::ByteString>(1); } }
+    public bool HasExtraData { get { return Has(2); } }
+    public pb::ByteString ExtraData { get { return Get<pb::ByteString>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BlobFrom, Builder> {
+      public uint Source { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetSource(uint value) { return Set(0, value); }
+      public Builder ClearSource() { return Clear(0); }
+      public pb::ByteString Data { get { return Get<pb::ByteString>(1); } set { Set(1, value); } }
+      public Builder SetData(pb::ByteString value) { return Set(1, value); }
+      public Builder ClearData() { return Clear(1); }
+      public pb::ByteString ExtraData { get { return Get<pb::ByteString>(2); } set { Set(2, value); } }
+      public Builder SetExtraData(pb::ByteString value) { return Set(2, value); }
+      public Builder ClearExtraData() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BlobOfType : pb::GeneratedMessage<BlobOfType, BlobOfType.Builder> {
+    public static BlobOfType DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.Exchange.internal__static_pritelor_protocol_exchange_BlobOfType__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BlobOfType, BlobOfType.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.Exchange.internal__static_pritelor_protocol_exchange_BlobOfType__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BlobOfType prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasType { get { return Has(0); } }
+    public string Type { get { return Get<string>(0); } }
+    public bool HasData { get { return Has(1); } }
+    public pb::ByteString Data { get { return Get<pb::ByteString>(1); } }
+    public bool HasExtraData { get { return Has(2); } }
+    public pb::ByteString ExtraData { get { return Get<pb::ByteString>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BlobOfType, Builder> {
+      public string Type { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetType(string value) { return Set(0, value); }
+      public Builder ClearType() { return Clear(0); }
+      public pb::ByteString Data { get { return Get<pb::ByteString>(1); } set { Set(1, value); } }
+      public Builder SetData(pb::ByteString value) { return Set(1, value); }
+      public Builder ClearData() { return Clear(1); }
+      public pb::ByteString ExtraData { get { return Get<pb::ByteString>(2); } set { Set(2, value); } }
+      public Builder SetExtraData(pb::ByteString value) { return Set(2, value); }
+      public Builder ClearExtraData() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BlobFromOfType : pb::GeneratedMessage<BlobFromOfType, BlobFromOfType.Builder> {
+    public static BlobFromOfType DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.Exchange.internal__static_pritelor_protocol_exchange_BlobFromOfType__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BlobFromOfType, BlobFromOfType.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.Exchange.internal__static_pritelor_protocol_exchange_BlobFromOfType__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BlobFromOfType prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSource { get { return Has(0); } }
+    public uint Source { get { return Get<uint>(0); } }
+    public bool HasType { get { return Has(1); } }
+    public string Type { get { return Get<string>(1); } }
+    public bool HasData { get { return Has(2); } }
+    public pb::ByteString Data { get { return Get<pb::ByteString>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BlobFromOfType, Builder> {
+      public uint Source { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetSource(uint value) { return Set(0, value); }
+      public Builder ClearSource() { return Clear(0); }
+      public string Type { get { return Get<string>(1); } set { Set(1, value); } }
+      public Builder SetType(string value) { return Set(1, value); }
+      public Builder ClearType() { return Clear(1); }
+      public pb::ByteString Data { get { return Get<pb::ByteString>(2); } set { Set(2, value); } }
+      public Builder SetData(pb::ByteString value) { return Set(2, value); }
+      public Builder ClearData() { return Clear(2); }
+    }
+  }
+}

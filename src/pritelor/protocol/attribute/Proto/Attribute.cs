@@ -86,3 +86,109 @@ namespace pritelor.protocol.attribute.Proto {
 
 
 #pragma warning restore 1591, 0612, 3021
+
+namespace pritelor.protocol.attribute {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Variant : pb::GeneratedMessage<Variant, Variant.Builder> {
+    public static Variant DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_Variant__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Variant, Variant.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_Variant__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Variant prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasBoolValue { get { return Has(0); } }
+    public bool BoolValue { get { return Get<bool>(0); } }
+    public bool HasIntValue { get { return Has(1); } }
+    public long IntValue { get { return Get<long>(1); } }
+    public bool HasFloatValue { get { return Has(2); } }
+    public double FloatValue { get { return Get<double>(2); } }
+    public bool HasStringValue { get { return Has(3); } }
+    public string StringValue { get { return Get<string>(3); } }
+    public bool HasBlobValue { get { return Has(4); } }
+    public pb::ByteString BlobValue { get { return Get<pb::ByteString>(4); } }
+    public bool HasMessageValue { get { return Has(5); } }
+    public pb::ByteString MessageValue { get { return Get<pb::ByteString>(5); } }
+    public bool HasFourccValue { get { return Has(6); } }
+    public string FourccValue { get { return Get<string>(6); } }
+    public bool HasUintValue { get { return Has(7); } }
+    public ulong UintValue { get { return Get<ulong>(7); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Variant, Builder> {
+      public bool BoolValue { get { return Get<bool>(0); } set { Set(0, value); } }
+      public Builder SetBoolValue(bool value) { return Set(0, value); }
+      public Builder ClearBoolValue() { return Clear(0); }
+      public long IntValue { get { return Get<long>(1); } set { Set(1, value); } }
+      public Builder SetIntValue(long value) { return Set(1, value); }
+      public Builder ClearIntValue() { return Clear(1); }
+      public double FloatValue { get { return Get<double>(2); } set { Set(2, value); } }
+      public Builder SetFloatValue(double value) { return Set(2, value); }
+      public Builder ClearFloatValue() { return Clear(2); }
+      public string StringValue { get { return Get<string>(3); } set { Set(3, value); } }
+      public Builder SetStringValue(string value) { return Set(3, value); }
+      public Builder ClearStringValue() { return Clear(3); }
+      public pb::ByteString BlobValue { get { return Get<pb::ByteString>(4); } set { Set(4, value); } }
+      public Builder SetBlobValue(pb::ByteString value) { return Set(4, value); }
+      public Builder ClearBlobValue() { return Clear(4); }
+      public pb::ByteString MessageValue { get { return Get<pb::ByteString>(5); } set { Set(5, value); } }
+      public Builder SetMessageValue(pb::ByteString value) { return Set(5, value); }
+      public Builder ClearMessageValue() { return Clear(5); }
+      public string FourccValue { get { return Get<string>(6); } set { Set(6, value); } }
+      public Builder SetFourccValue(string value) { return Set(6, value); }
+      public Builder ClearFourccValue() { return Clear(6); }
+      public ulong UintValue { get { return Get<ulong>(7); } set { Set(7, value); } }
+      public Builder SetUintValue(ulong value) { return Set(7, value); }
+      public Builder ClearUintValue() { return Clear(7); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Attribute : pb::GeneratedMessage<Attribute, Attribute.Builder> {
+    public static Attribute DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_Attribute__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Attribute, Attribute.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_Attribute__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Attribute prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasName { get { return Has(0); } }
+    public string Name { get { return Get<string>(0); } }
+    public bool HasValue { get { return Has(1); } }
+    public global::pritelor.protocol.attribute.Variant Value { get { return Get<global::pritelor.protocol.attribute.Variant>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Attribute, Builder> {
+      public string Name { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetName(string value) { return Set(0, value); }
+      public Builder ClearName() { return Clear(0); }
+      public global::pritelor.protocol.attribute.Variant Value { get { return Get<global::pritelor.protocol.attribute.Variant>(1); } set { Set(1, value); } }
+      public Builder SetValue(global::pritelor.protocol.attribute.Variant value) { return Set(1, value); }
+      public Builder ClearValue() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class AttributeFilter : pb::GeneratedMessage<AttributeFilter, AttributeFilter.Builder> {
+    public static AttributeFilter DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_AttributeFilter__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<AttributeFilter, AttributeFilter.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.attribute.Proto.Attribute.internal__static_pritelor_protocol_attribute_AttributeFilter__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(AttributeFilter prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public static class Types {
+      public enum Operation { MATCH_NONE = 0, MATCH_ANY = 1, MATCH_ALL = 2, MATCH_ALL_MOST_SPECIFIC = 3, }
+    }
+    public bool HasOp { get { return Has(0); } }
+    public global::pritelor.protocol.attribute.AttributeFilter.Types.Operation Op { get { return Get<global::pritelor.protocol.attribute.AttributeFilter.Types.Operation>(0); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(1); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<AttributeFilter, Builder> {
+      public global::pritelor.protocol.attribute.AttributeFilter.Types.Operation Op { get { return Get<global::pritelor.protocol.attribute.AttributeFilter.Types.Operation>(0); } set { Set(0, value); } }
+      public Builder SetOp(global::pritelor.protocol.attribute.AttributeFilter.Types.Operation value) { return Set(0, value); }
+      public Builder ClearOp() { return Clear(0); }
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(1, value); }
+      public Builder ClearAttribute() { return Clear(1); }
+    }
+  }
+}

@@ -107,9 +107,182 @@ namespace pritelor.protocol.invitation.Proto {
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
           global::pritelor.protocol.attribute.Proto.Attribute.Descriptor, 
-          global::pritelor.protocol.entity.Proto.Entity.Descriptor, 
+          global::pritelor.protocol.Entity.Descriptor, 
           }, assigner);
     }
     #endregion
+  }
+}
+
+namespace pritelor.protocol.invitation {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Invitation : pb::GeneratedMessage<Invitation, Invitation.Builder> {
+    public static Invitation DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_Invitation__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Invitation, Invitation.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_Invitation__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Invitation prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasId { get { return Has(0); } }
+    public ulong Id { get { return Get<ulong>(0); } }
+    public bool HasInviterIdentity { get { return Has(1); } }
+    public global::pritelor.protocol.Identity InviterIdentity { get { return Get<global::pritelor.protocol.Identity>(1); } }
+    public bool HasInviteeIdentity { get { return Has(2); } }
+    public global::pritelor.protocol.Identity InviteeIdentity { get { return Get<global::pritelor.protocol.Identity>(2); } }
+    public bool HasInviterName { get { return Has(3); } }
+    public string InviterName { get { return Get<string>(3); } }
+    public bool HasInviteeName { get { return Has(4); } }
+    public string InviteeName { get { return Get<string>(4); } }
+    public bool HasInvitationMessage { get { return Has(5); } }
+    public string InvitationMessage { get { return Get<string>(5); } }
+    public bool HasCreationTime { get { return Has(6); } }
+    public ulong CreationTime { get { return Get<ulong>(6); } }
+    public bool HasExpirationTime { get { return Has(7); } }
+    public ulong ExpirationTime { get { return Get<ulong>(7); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Invitation, Builder> {
+      public ulong Id { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetId(ulong value) { return Set(0, value); }
+      public Builder ClearId() { return Clear(0); }
+      public global::pritelor.protocol.Identity InviterIdentity { get { return Get<global::pritelor.protocol.Identity>(1); } set { Set(1, value); } }
+      public Builder SetInviterIdentity(global::pritelor.protocol.Identity value) { return Set(1, value); }
+      public Builder ClearInviterIdentity() { return Clear(1); }
+      public global::pritelor.protocol.Identity InviteeIdentity { get { return Get<global::pritelor.protocol.Identity>(2); } set { Set(2, value); } }
+      public Builder SetInviteeIdentity(global::pritelor.protocol.Identity value) { return Set(2, value); }
+      public Builder ClearInviteeIdentity() { return Clear(2); }
+      public string InviterName { get { return Get<string>(3); } set { Set(3, value); } }
+      public Builder SetInviterName(string value) { return Set(3, value); }
+      public Builder ClearInviterName() { return Clear(3); }
+      public string InviteeName { get { return Get<string>(4); } set { Set(4, value); } }
+      public Builder SetInviteeName(string value) { return Set(4, value); }
+      public Builder ClearInviteeName() { return Clear(4); }
+      public string InvitationMessage { get { return Get<string>(5); } set { Set(5, value); } }
+      public Builder SetInvitationMessage(string value) { return Set(5, value); }
+      public Builder ClearInvitationMessage() { return Clear(5); }
+      public ulong CreationTime { get { return Get<ulong>(6); } set { Set(6, value); } }
+      public Builder SetCreationTime(ulong value) { return Set(6, value); }
+      public Builder ClearCreationTime() { return Clear(6); }
+      public ulong ExpirationTime { get { return Get<ulong>(7); } set { Set(7, value); } }
+      public Builder SetExpirationTime(ulong value) { return Set(7, value); }
+      public Builder ClearExpirationTime() { return Clear(7); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Suggestion : pb::GeneratedMessage<Suggestion, Suggestion.Builder> {
+    public static Suggestion DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_Suggestion__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Suggestion, Suggestion.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_Suggestion__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Suggestion prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasChannelId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasSuggesterId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId SuggesterId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasSuggesteeId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId SuggesteeId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasSuggesterName { get { return Has(3); } }
+    public string SuggesterName { get { return Get<string>(3); } }
+    public bool HasSuggesteeName { get { return Has(4); } }
+    public string SuggesteeName { get { return Get<string>(4); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Suggestion, Builder> {
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearChannelId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId SuggesterId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetSuggesterId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearSuggesterId() { return Clear(1); }
+      public global::pritelor.protocol.EntityId SuggesteeId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetSuggesteeId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearSuggesteeId() { return Clear(2); }
+      public string SuggesterName { get { return Get<string>(3); } set { Set(3, value); } }
+      public Builder SetSuggesterName(string value) { return Set(3, value); }
+      public Builder ClearSuggesterName() { return Clear(3); }
+      public string SuggesteeName { get { return Get<string>(4); } set { Set(4, value); } }
+      public Builder SetSuggesteeName(string value) { return Set(4, value); }
+      public Builder ClearSuggesteeName() { return Clear(4); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SendInvitationRequest : pb::ExtendableMessage<SendInvitationRequest, SendInvitationRequest.Builder> {
+    public static SendInvitationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_SendInvitationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SendInvitationRequest, SendInvitationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_SendInvitationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SendInvitationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentIdentity { get { return Has(0); } }
+    public global::pritelor.protocol.Identity AgentIdentity { get { return Get<global::pritelor.protocol.Identity>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasInvitationMessage { get { return Has(2); } }
+    public string InvitationMessage { get { return Get<string>(2); } }
+    public bool HasExpirationTime { get { return Has(3); } }
+    public ulong ExpirationTime { get { return Get<ulong>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::ExtendableBuilder<SendInvitationRequest, Builder> {
+      public global::pritelor.protocol.Identity AgentIdentity { get { return Get<global::pritelor.protocol.Identity>(0); } set { Set(0, value); } }
+      public Builder SetAgentIdentity(global::pritelor.protocol.Identity value) { return Set(0, value); }
+      public Builder ClearAgentIdentity() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+      public string InvitationMessage { get { return Get<string>(2); } set { Set(2, value); } }
+      public Builder SetInvitationMessage(string value) { return Set(2, value); }
+      public Builder ClearInvitationMessage() { return Clear(2); }
+      public ulong ExpirationTime { get { return Get<ulong>(3); } set { Set(3, value); } }
+      public Builder SetExpirationTime(ulong value) { return Set(3, value); }
+      public Builder ClearExpirationTime() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SendInvitationResponse : pb::GeneratedMessage<SendInvitationResponse, SendInvitationResponse.Builder> {
+    public static SendInvitationResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_SendInvitationResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SendInvitationResponse, SendInvitationResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_SendInvitationResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SendInvitationResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasInvitation { get { return Has(0); } }
+    public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SendInvitationResponse, Builder> {
+      public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } set { Set(0, value); } }
+      public Builder SetInvitation(global::pritelor.protocol.invitation.Invitation value) { return Set(0, value); }
+      public Builder ClearInvitation() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GenericRequest : pb::GeneratedMessage<GenericRequest, GenericRequest.Builder> {
+    public static GenericRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_GenericRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GenericRequest, GenericRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.invitation.Proto.Invitation.internal__static_pritelor_protocol_invitation_GenericRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GenericRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasInvitationId { get { return Has(2); } }
+    public ulong InvitationId { get { return Get<ulong>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GenericRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+      public ulong InvitationId { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetInvitationId(ulong value) { return Set(2, value); }
+      public Builder ClearInvitationId() { return Clear(2); }
+    }
   }
 }

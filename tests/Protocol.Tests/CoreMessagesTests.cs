@@ -1,0 +1,75 @@
+using Google.ProtocolBuffers;
+using pritelor.protocol;
+using pritelor.protocol.attribute;
+using pritelor.protocol.connection;
+using pritelor.protocol.exchange;
+using pritelor.protocol.invitation;
+using Xunit;
+
+namespace Protocol.Tests {
+  public class CoreMessagesTests {
+    private static T RoundTrip<T>(T message) where T : IMessage {
+      return (T) message.WeakCreateBuilderForType().WeakMergeFrom(message.ToByteString()).WeakBuild();
+    }
+
+    [Fact]
+    public void CoreMessagesRoundTripTyped() {
+      Address address = Address.CreateBuilder().SetAddress_("front").SetPort(1119)
+          .SetNext(Address.CreateBuilder().SetAddress_("back").Build()).Build();
+      Address addressBack = RoundTrip(address);
+      Assert.Equal(address, addressBack);
+      Assert.Equal("back", addressBack.Next.Address_);
+      Assert.False(addressBack.Next.HasPort);
+
+      EchoRequest echo = EchoRequest.CreateBuilder().SetTime(1234567890123UL)
+          .SetPayload(ByteString.CopyFrom(new byte[] { 0, 1, 255 })).Build();
+      EchoRequest echoBack = RoundTrip(echo);
+      Assert.Equal(1234567890123UL, echoBack.Time);
+      Assert.Equal(echo.Payload, echoBack.Payload);
+      Assert.False(echoBack.NetworkOnly);
+
+      Variant variant = Variant.CreateBuilder().SetBoolValue(true).SetIntValue(-5).SetFloatValue(2.5)
+          .SetStringValue("text").SetBlobValue(ByteString.CopyFrom(new byte[] { 7 })).SetUintValue(ulong.MaxValue).Build();
+      Assert.Equal(variant, RoundTrip(variant));
+      Assert.Equal(-5L, RoundTrip(variant).IntValue);
+
+      AttributeFilter filter = AttributeFilter.CreateBuilder().SetOp(AttributeFilter.Types.Operation.MATCH_ALL)
+          .AddAttribute(Attribute.CreateBuilder().SetName("a").SetValue(variant).Build())
+          .AddAttribute(Attribute.CreateBuilder().SetName("b").SetValue(Variant.DefaultInstance).Build()).Build();
+      AttributeFilter filterBack = RoundTrip(filter);
+      Assert.Equal(AttributeFilter.Types.Operation.MATCH_ALL, filterBack.Op);
+      Assert.Equal(new[] { "a", "b" }, new[] { filterBack.AttributeList[0].Name, filterBack.AttributeList[1].Name });
+      Assert.Equal(variant, filterBack.AttributeList[0].Value);
+
+      Payload payload = Payload.CreateBuilder().SetContentHandle("handle").SetDataSize(3).Build();
+      PartitionId partition = PartitionId.CreateBuilder().SetHigh(1).SetLow(2).Build();
+      SendInvitationRequest invite = SendInvitationRequest.CreateBuilder().SetTargetId(EntityId.DefaultInstance).Build();
+      foreach (IMessage message in new IMessage[] { payload, partition, invite }) {
+        Assert.Equal(message, RoundTrip(message));
+      }
+    }
+
+    [Fact]
+    public void MissingRequiredFieldFailsBuildAndParse() {
+      Assert.Throws<UninitializedMessageException>(() => ProcessId.CreateBuilder().SetLabel(1).Build());
+      // A nested message missing its own required field fails too.
+      Assert.Throws<UninitializedMessageException>(() => ObjectAddress.CreateBuilder().SetObjectId(9)
+          .SetHost(ProcessId.CreateBuilder().SetLabel(1).BuildPartial()).Build());
+
+      byte[] labelOnly = ProcessId.CreateBuilder().SetLabel(1).BuildPartial().ToByteArray();
+      Assert.Throws<InvalidProtocolBufferException>(() => ProcessId.CreateBuilder().MergeFrom(labelOnly).BuildParsed());
+      Assert.Equal(1u, ProcessId.CreateBuilder().MergeFrom(labelOnly).BuildPartial().Label);
+    }
+
+    [Fact]
+    public void UnknownFieldsSurviveParseAndWrite() {
+      // An Address read as a ProcessId: field 1 is a string where a varint is expected, 2 and 3 are unknown.
+      Address address = Address.CreateBuilder().SetAddress_("host").SetPort(80)
+          .SetNext(Address.CreateBuilder().SetAddress_("next").Build()).Build();
+      ProcessId read = ProcessId.CreateBuilder().MergeFrom(address.ToByteString()).BuildPartial();
+      Assert.False(read.HasLabel);
+      Assert.Equal(80u, read.Epoch);
+      Assert.Equal(address, Address.CreateBuilder().MergeFrom(read.ToByteArray()).Build());
+    }
+  }
+}
