@@ -33,13 +33,13 @@ namespace pritelor {
               // The cast throws InvalidCastException if the caller parsed the request with a
               // prototype other than the one GetRequestPrototype returns for this index.
               SendNotification(controller, (global::pritelor.protocol.notification.Notification) request,
-                pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.notification.NoData>(done)); return;
+                pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done)); return;
             case 1:
               RegisterClient(controller, (global::pritelor.protocol.notification.RegisterClientRequest) request,
-                pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.notification.NoData>(done)); return;
+                pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done)); return;
             case 2:
               UnregisterClient(controller, (global::pritelor.protocol.notification.UnregisterClientRequest) request,
-                pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.notification.NoData>(done)); return;
+                pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done)); return;
             case 3:
               FindClient(controller, (global::pritelor.protocol.notification.FindClientRequest) request,
                 pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.notification.FindClientResponse>(done)); return;
@@ -84,11 +84,11 @@ namespace pritelor {
               "descriptor for wrong service type.");
           switch (method.Index) {
             case 0:
-              return global::pritelor.protocol.notification.NoData.DefaultInstance;
+              return global::pritelor.protocol.NoData.DefaultInstance;
             case 1:
-              return global::pritelor.protocol.notification.NoData.DefaultInstance;
+              return global::pritelor.protocol.NoData.DefaultInstance;
             case 2:
-              return global::pritelor.protocol.notification.NoData.DefaultInstance;
+              return global::pritelor.protocol.NoData.DefaultInstance;
             case 3:
               return global::pritelor.protocol.notification.FindClientResponse.DefaultInstance;
             default:
@@ -120,38 +120,38 @@ namespace pritelor {
           
           public override void SendNotification(pb::IRpcController controller, 
               global::pritelor.protocol.notification.Notification request, 
-              global::System.Action<global::pritelor.protocol.notification.NoData> done) {
+              global::System.Action<global::pritelor.protocol.NoData> done) {
             // NoData.DefaultInstance is passed twice: first as the prototype the channel parses
             // the reply into, then as the template GeneralizeCallback uses to convert the untyped
             // reply back to NoData before calling done.
             channel.CallMethod(Descriptor.Methods[0],
-                controller, request, global::pritelor.protocol.notification.NoData.DefaultInstance, 
+                controller, request, global::pritelor.protocol.NoData.DefaultInstance, 
                 pb::RpcUtil.GeneralizeCallback<
-                    global::pritelor.protocol.notification.NoData,
-                    global::pritelor.protocol.notification.NoData.Builder>(
-                  done, global::pritelor.protocol.notification.NoData.DefaultInstance));
+                    global::pritelor.protocol.NoData,
+                    global::pritelor.protocol.NoData.Builder>(
+                  done, global::pritelor.protocol.NoData.DefaultInstance));
           }
           
           public override void RegisterClient(pb::IRpcController controller, 
               global::pritelor.protocol.notification.RegisterClientRequest request, 
-              global::System.Action<global::pritelor.protocol.notification.NoData> done) {
+              global::System.Action<global::pritelor.protocol.NoData> done) {
             channel.CallMethod(Descriptor.Methods[1],
-                controller, request, global::pritelor.protocol.notification.NoData.DefaultInstance, 
+                controller, request, global::pritelor.protocol.NoData.DefaultInstance, 
                 pb::RpcUtil.GeneralizeCallback<
-                    global::pritelor.protocol.notification.NoData,
-                    global::pritelor.protocol.notification.NoData.Builder>(
-                  done, global::pritelor.protocol.notification.NoData.DefaultInstance));
+                    global::pritelor.protocol.NoData,
+                    global::pritelor.protocol.NoData.Builder>(
+                  done, global::pritelor.protocol.NoData.DefaultInstance));
           }
           
           public override void UnregisterClient(pb::IRpcController controller, 
               global::pritelor.protocol.notification.UnregisterClientRequest request, 
-              global::System.Action<global::pritelor.protocol.notification.NoData> done) {
+              global::System.Action<global::pritelor.protocol.NoData> done) {
             channel.CallMethod(Descriptor.Methods[2],
-                controller, request, global::pritelor.protocol.notification.NoData.DefaultInstance, 
+                controller, request, global::pritelor.protocol.NoData.DefaultInstance, 
                 pb::RpcUtil.GeneralizeCallback<
-                    global::pritelor.protocol.notification.NoData,
-                    global::pritelor.protocol.notification.NoData.Builder>(
-                  done, global::pritelor.protocol.notification.NoData.DefaultInstance));
+                    global::pritelor.protocol.NoData,
+                    global::pritelor.protocol.NoData.Builder>(
+                  done, global::pritelor.protocol.NoData.DefaultInstance));
           }
           
           public override void FindClient(pb::IRpcController controller, 
@@ -174,15 +174,15 @@ namespace pritelor {
         /// </summary>
         public abstract void SendNotification(pb::IRpcController controller, 
             global::pritelor.protocol.notification.Notification request, 
-            global::System.Action<global::pritelor.protocol.notification.NoData> done);
+            global::System.Action<global::pritelor.protocol.NoData> done);
         
         public abstract void RegisterClient(pb::IRpcController controller, 
             global::pritelor.protocol.notification.RegisterClientRequest request, 
-            global::System.Action<global::pritelor.protocol.notification.NoData> done);
+            global::System.Action<global::pritelor.protocol.NoData> done);
         
         public abstract void UnregisterClient(pb::IRpcController controller, 
             global::pritelor.protocol.notification.UnregisterClientRequest request, 
-            global::System.Action<global::pritelor.protocol.notification.NoData> done);
+            global::System.Action<global::pritelor.protocol.NoData> done);
         
         public abstract void FindClient(pb::IRpcController controller, 
             global::pritelor.protocol.notification.FindClientRequest request, 

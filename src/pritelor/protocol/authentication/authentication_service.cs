@@ -121,7 +121,7 @@ public abstract class AuthenticationClient : pb::IService {
         global::System.Action<global::pritelor.protocol.authentication.ModuleLoadResponse> done) {
       channel.CallMethod(Descriptor.Methods[0],
         controller, request, global::pritelor.protocol.authentication.ModuleLoadResponse.DefaultInstance,
-        pb::RpcUtil.GeneralizeCallback(done, global::pritelor.protocol.authentication.ModuleLoadResponse.DefaultInstance));
+        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.authentication.ModuleLoadResponse, global::pritelor.protocol.authentication.ModuleLoadResponse.Builder>(done, global::pritelor.protocol.authentication.ModuleLoadResponse.DefaultInstance));
     }
 
     public override void ModuleMessage(pb::IRpcController controller,
@@ -129,7 +129,7 @@ public abstract class AuthenticationClient : pb::IService {
         global::System.Action<global::pritelor.protocol.NoData> done) {
       channel.CallMethod(Descriptor.Methods[1],
         controller, request, global::pritelor.protocol.NoData.DefaultInstance,
-        pb::RpcUtil.GeneralizeCallback(done, global::pritelor.protocol.NoData.DefaultInstance));
+        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
     }
   }
 }
@@ -230,7 +230,7 @@ public abstract class AuthenticationServer : pb::IService {
         global::System.Action<global::pritelor.protocol.authentication.LogonResponse> done) {
       channel.CallMethod(Descriptor.Methods[0],
         controller, request, global::pritelor.protocol.authentication.LogonResponse.DefaultInstance,
-        pb::RpcUtil.GeneralizeCallback(done, global::pritelor.protocol.authentication.LogonResponse.DefaultInstance));
+        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.authentication.LogonResponse, global::pritelor.protocol.authentication.LogonResponse.Builder>(done, global::pritelor.protocol.authentication.LogonResponse.DefaultInstance));
     }
 
     public override void ModuleMessage(pb::IRpcController controller,
@@ -238,7 +238,7 @@ public abstract class AuthenticationServer : pb::IService {
         global::System.Action<global::pritelor.protocol.NoData> done) {
       channel.CallMethod(Descriptor.Methods[1],
         controller, request, global::pritelor.protocol.NoData.DefaultInstance,
-        pb::RpcUtil.GeneralizeCallback(done, global::pritelor.protocol.NoData.DefaultInstance));
+        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(done, global::pritelor.protocol.NoData.DefaultInstance));
     }
   }
 }

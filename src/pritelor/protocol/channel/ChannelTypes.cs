@@ -242,3 +242,420 @@ namespace pritelor.protocol.channel {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol.channel {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Message : pb::GeneratedMessage<Message, Message.Builder> {
+    public static Message DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_Message__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Message, Message.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_Message__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Message prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(0); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    public bool HasRole { get { return Has(1); } }
+    public uint Role { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Message, Builder> {
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(0, value); }
+      public Builder ClearAttribute() { return Clear(0); }
+      public uint Role { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetRole(uint value) { return Set(1, value); }
+      public Builder ClearRole() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ChannelDescription : pb::GeneratedMessage<ChannelDescription, ChannelDescription.Builder> {
+    public static ChannelDescription DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelDescription__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ChannelDescription, ChannelDescription.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelDescription__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ChannelDescription prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasChannelId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasCurrentMembers { get { return Has(1); } }
+    public uint CurrentMembers { get { return Get<uint>(1); } }
+    public bool HasState { get { return Has(2); } }
+    public global::pritelor.protocol.channel.ChannelState State { get { return Get<global::pritelor.protocol.channel.ChannelState>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ChannelDescription, Builder> {
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearChannelId() { return Clear(0); }
+      public uint CurrentMembers { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetCurrentMembers(uint value) { return Set(1, value); }
+      public Builder ClearCurrentMembers() { return Clear(1); }
+      public global::pritelor.protocol.channel.ChannelState State { get { return Get<global::pritelor.protocol.channel.ChannelState>(2); } set { Set(2, value); } }
+      public Builder SetState(global::pritelor.protocol.channel.ChannelState value) { return Set(2, value); }
+      public Builder ClearState() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ChannelInfo : pb::GeneratedMessage<ChannelInfo, ChannelInfo.Builder> {
+    public static ChannelInfo DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelInfo__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ChannelInfo, ChannelInfo.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelInfo__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ChannelInfo prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasDescription { get { return Has(0); } }
+    public global::pritelor.protocol.channel.ChannelDescription Description { get { return Get<global::pritelor.protocol.channel.ChannelDescription>(0); } }
+    public scg::IList<global::pritelor.protocol.channel.Member> MemberList { get { return List<global::pritelor.protocol.channel.Member>(1); } }
+    public int MemberCount { get { return MemberList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ChannelInfo, Builder> {
+      public global::pritelor.protocol.channel.ChannelDescription Description { get { return Get<global::pritelor.protocol.channel.ChannelDescription>(0); } set { Set(0, value); } }
+      public Builder SetDescription(global::pritelor.protocol.channel.ChannelDescription value) { return Set(0, value); }
+      public Builder ClearDescription() { return Clear(0); }
+      public Builder AddMember(global::pritelor.protocol.channel.Member value) { return Add(1, value); }
+      public Builder ClearMember() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetChannelInfoRequest : pb::GeneratedMessage<GetChannelInfoRequest, GetChannelInfoRequest.Builder> {
+    public static GetChannelInfoRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_GetChannelInfoRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetChannelInfoRequest, GetChannelInfoRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_GetChannelInfoRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetChannelInfoRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasChannelId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetChannelInfoRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearChannelId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetChannelInfoResponse : pb::GeneratedMessage<GetChannelInfoResponse, GetChannelInfoResponse.Builder> {
+    public static GetChannelInfoResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_GetChannelInfoResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetChannelInfoResponse, GetChannelInfoResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_GetChannelInfoResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetChannelInfoResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasChannelInfo { get { return Has(0); } }
+    public global::pritelor.protocol.channel.ChannelInfo ChannelInfo { get { return Get<global::pritelor.protocol.channel.ChannelInfo>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetChannelInfoResponse, Builder> {
+      public global::pritelor.protocol.channel.ChannelInfo ChannelInfo { get { return Get<global::pritelor.protocol.channel.ChannelInfo>(0); } set { Set(0, value); } }
+      public Builder SetChannelInfo(global::pritelor.protocol.channel.ChannelInfo value) { return Set(0, value); }
+      public Builder ClearChannelInfo() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetChannelIdRequest : pb::GeneratedMessage<GetChannelIdRequest, GetChannelIdRequest.Builder> {
+    public static GetChannelIdRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_GetChannelIdRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetChannelIdRequest, GetChannelIdRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_GetChannelIdRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetChannelIdRequest prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetChannelIdRequest, Builder> {
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetChannelIdResponse : pb::GeneratedMessage<GetChannelIdResponse, GetChannelIdResponse.Builder> {
+    public static GetChannelIdResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_GetChannelIdResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetChannelIdResponse, GetChannelIdResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_GetChannelIdResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetChannelIdResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasChannelId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetChannelIdResponse, Builder> {
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearChannelId() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class CreateChannelRequest : pb::GeneratedMessage<CreateChannelRequest, CreateChannelRequest.Builder> {
+    public static CreateChannelRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_CreateChannelRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<CreateChannelRequest, CreateChannelRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_CreateChannelRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(CreateChannelRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentIdentity { get { return Has(0); } }
+    public global::pritelor.protocol.Identity AgentIdentity { get { return Get<global::pritelor.protocol.Identity>(0); } }
+    public bool HasState { get { return Has(1); } }
+    public global::pritelor.protocol.channel.ChannelState State { get { return Get<global::pritelor.protocol.channel.ChannelState>(1); } }
+    public bool HasChannelId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasObjectId { get { return Has(3); } }
+    public ulong ObjectId { get { return Get<ulong>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<CreateChannelRequest, Builder> {
+      public global::pritelor.protocol.Identity AgentIdentity { get { return Get<global::pritelor.protocol.Identity>(0); } set { Set(0, value); } }
+      public Builder SetAgentIdentity(global::pritelor.protocol.Identity value) { return Set(0, value); }
+      public Builder ClearAgentIdentity() { return Clear(0); }
+      public global::pritelor.protocol.channel.ChannelState State { get { return Get<global::pritelor.protocol.channel.ChannelState>(1); } set { Set(1, value); } }
+      public Builder SetState(global::pritelor.protocol.channel.ChannelState value) { return Set(1, value); }
+      public Builder ClearState() { return Clear(1); }
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearChannelId() { return Clear(2); }
+      public ulong ObjectId { get { return Get<ulong>(3); } set { Set(3, value); } }
+      public Builder SetObjectId(ulong value) { return Set(3, value); }
+      public Builder ClearObjectId() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class CreateChannelResponse : pb::GeneratedMessage<CreateChannelResponse, CreateChannelResponse.Builder> {
+    public static CreateChannelResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_CreateChannelResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<CreateChannelResponse, CreateChannelResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_CreateChannelResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(CreateChannelResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasObjectId { get { return Has(0); } }
+    public ulong ObjectId { get { return Get<ulong>(0); } }
+    public bool HasChannelId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<CreateChannelResponse, Builder> {
+      public ulong ObjectId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetObjectId(ulong value) { return Set(0, value); }
+      public Builder ClearObjectId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearChannelId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class JoinChannelRequest : pb::GeneratedMessage<JoinChannelRequest, JoinChannelRequest.Builder> {
+    public static JoinChannelRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_JoinChannelRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<JoinChannelRequest, JoinChannelRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_JoinChannelRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(JoinChannelRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentIdentity { get { return Has(0); } }
+    public global::pritelor.protocol.Identity AgentIdentity { get { return Get<global::pritelor.protocol.Identity>(0); } }
+    public bool HasChannelId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasObjectId { get { return Has(2); } }
+    public ulong ObjectId { get { return Get<ulong>(2); } }
+    public scg::IList<global::pritelor.protocol.EntityId> FriendAccountIdList { get { return List<global::pritelor.protocol.EntityId>(3); } }
+    public int FriendAccountIdCount { get { return FriendAccountIdList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<JoinChannelRequest, Builder> {
+      public global::pritelor.protocol.Identity AgentIdentity { get { return Get<global::pritelor.protocol.Identity>(0); } set { Set(0, value); } }
+      public Builder SetAgentIdentity(global::pritelor.protocol.Identity value) { return Set(0, value); }
+      public Builder ClearAgentIdentity() { return Clear(0); }
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearChannelId() { return Clear(1); }
+      public ulong ObjectId { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetObjectId(ulong value) { return Set(2, value); }
+      public Builder ClearObjectId() { return Clear(2); }
+      public Builder AddFriendAccountId(global::pritelor.protocol.EntityId value) { return Add(3, value); }
+      public Builder ClearFriendAccountId() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class JoinChannelResponse : pb::GeneratedMessage<JoinChannelResponse, JoinChannelResponse.Builder> {
+    public static JoinChannelResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_JoinChannelResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<JoinChannelResponse, JoinChannelResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_JoinChannelResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(JoinChannelResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasObjectId { get { return Has(0); } }
+    public ulong ObjectId { get { return Get<ulong>(0); } }
+    public bool HasRequireFriendValidation { get { return Has(1); } }
+    public bool RequireFriendValidation { get { return Get<bool>(1); } }
+    public scg::IList<global::pritelor.protocol.EntityId> PrivilegedAccountList { get { return List<global::pritelor.protocol.EntityId>(2); } }
+    public int PrivilegedAccountCount { get { return PrivilegedAccountList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<JoinChannelResponse, Builder> {
+      public ulong ObjectId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetObjectId(ulong value) { return Set(0, value); }
+      public Builder ClearObjectId() { return Clear(0); }
+      public bool RequireFriendValidation { get { return Get<bool>(1); } set { Set(1, value); } }
+      public Builder SetRequireFriendValidation(bool value) { return Set(1, value); }
+      public Builder ClearRequireFriendValidation() { return Clear(1); }
+      public Builder AddPrivilegedAccount(global::pritelor.protocol.EntityId value) { return Add(2, value); }
+      public Builder ClearPrivilegedAccount() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class FindChannelRequest : pb::GeneratedMessage<FindChannelRequest, FindChannelRequest.Builder> {
+    public static FindChannelRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_FindChannelRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<FindChannelRequest, FindChannelRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_FindChannelRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(FindChannelRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasFilter { get { return Has(0); } }
+    public global::pritelor.protocol.attribute.AttributeFilter Filter { get { return Get<global::pritelor.protocol.attribute.AttributeFilter>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<FindChannelRequest, Builder> {
+      public global::pritelor.protocol.attribute.AttributeFilter Filter { get { return Get<global::pritelor.protocol.attribute.AttributeFilter>(0); } set { Set(0, value); } }
+      public Builder SetFilter(global::pritelor.protocol.attribute.AttributeFilter value) { return Set(0, value); }
+      public Builder ClearFilter() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class FindChannelResponse : pb::GeneratedMessage<FindChannelResponse, FindChannelResponse.Builder> {
+    public static FindChannelResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_FindChannelResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<FindChannelResponse, FindChannelResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_FindChannelResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(FindChannelResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.channel.ChannelDescription> ChannelList { get { return List<global::pritelor.protocol.channel.ChannelDescription>(0); } }
+    public int ChannelCount { get { return ChannelList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<FindChannelResponse, Builder> {
+      public Builder AddChannel(global::pritelor.protocol.channel.ChannelDescription value) { return Add(0, value); }
+      public Builder ClearChannel() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ChannelState : pb::ExtendableMessage<ChannelState, ChannelState.Builder> {
+    public static ChannelState DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelState__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ChannelState, ChannelState.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_ChannelState__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ChannelState prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public static class Types {
+      public enum PrivacyLevel { PRIVACY_LEVEL_OPEN = 1, PRIVACY_LEVEL_OPEN_INVITATION_AND_FRIEND = 2, PRIVACY_LEVEL_OPEN_INVITATION = 3, PRIVACY_LEVEL_CLOSED = 4, }
+    }
+    public bool HasMaxMembers { get { return Has(0); } }
+    public uint MaxMembers { get { return Get<uint>(0); } }
+    public bool HasMinMembers { get { return Has(1); } }
+    public uint MinMembers { get { return Get<uint>(1); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(2); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    public scg::IList<global::pritelor.protocol.invitation.Invitation> InvitationList { get { return List<global::pritelor.protocol.invitation.Invitation>(3); } }
+    public int InvitationCount { get { return InvitationList.Count; } }
+    public bool HasMaxInvitations { get { return Has(4); } }
+    public uint MaxInvitations { get { return Get<uint>(4); } }
+    public bool HasReason { get { return Has(5); } }
+    public uint Reason { get { return Get<uint>(5); } }
+    public bool HasPrivacyLevel { get { return Has(6); } }
+    public global::pritelor.protocol.channel.ChannelState.Types.PrivacyLevel PrivacyLevel { get { return Get<global::pritelor.protocol.channel.ChannelState.Types.PrivacyLevel>(6); } }
+    public bool HasPublic { get { return Has(7); } }
+    public bool Public { get { return Get<bool>(7); } }
+    public bool HasName { get { return Has(8); } }
+    public string Name { get { return Get<string>(8); } }
+    public bool HasDelegateName { get { return Has(9); } }
+    public string DelegateName { get { return Get<string>(9); } }
+    public bool HasChannelType { get { return Has(10); } }
+    public string ChannelType { get { return Get<string>(10); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::ExtendableBuilder<ChannelState, Builder> {
+      public uint MaxMembers { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetMaxMembers(uint value) { return Set(0, value); }
+      public Builder ClearMaxMembers() { return Clear(0); }
+      public uint MinMembers { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetMinMembers(uint value) { return Set(1, value); }
+      public Builder ClearMinMembers() { return Clear(1); }
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(2, value); }
+      public Builder ClearAttribute() { return Clear(2); }
+      public Builder AddInvitation(global::pritelor.protocol.invitation.Invitation value) { return Add(3, value); }
+      public Builder ClearInvitation() { return Clear(3); }
+      public uint MaxInvitations { get { return Get<uint>(4); } set { Set(4, value); } }
+      public Builder SetMaxInvitations(uint value) { return Set(4, value); }
+      public Builder ClearMaxInvitations() { return Clear(4); }
+      public uint Reason { get { return Get<uint>(5); } set { Set(5, value); } }
+      public Builder SetReason(uint value) { return Set(5, value); }
+      public Builder ClearReason() { return Clear(5); }
+      public global::pritelor.protocol.channel.ChannelState.Types.PrivacyLevel PrivacyLevel { get { return Get<global::pritelor.protocol.channel.ChannelState.Types.PrivacyLevel>(6); } set { Set(6, value); } }
+      public Builder SetPrivacyLevel(global::pritelor.protocol.channel.ChannelState.Types.PrivacyLevel value) { return Set(6, value); }
+      public Builder ClearPrivacyLevel() { return Clear(6); }
+      public bool Public { get { return Get<bool>(7); } set { Set(7, value); } }
+      public Builder SetPublic(bool value) { return Set(7, value); }
+      public Builder ClearPublic() { return Clear(7); }
+      public string Name { get { return Get<string>(8); } set { Set(8, value); } }
+      public Builder SetName(string value) { return Set(8, value); }
+      public Builder ClearName() { return Clear(8); }
+      public string DelegateName { get { return Get<string>(9); } set { Set(9, value); } }
+      public Builder SetDelegateName(string value) { return Set(9, value); }
+      public Builder ClearDelegateName() { return Clear(9); }
+      public string ChannelType { get { return Get<string>(10); } set { Set(10, value); } }
+      public Builder SetChannelType(string value) { return Set(10, value); }
+      public Builder ClearChannelType() { return Clear(10); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class MemberState : pb::GeneratedMessage<MemberState, MemberState.Builder> {
+    public static MemberState DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_MemberState__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<MemberState, MemberState.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_MemberState__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(MemberState prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(0); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    public scg::IList<uint> RoleList { get { return List<uint>(1); } }
+    public int RoleCount { get { return RoleList.Count; } }
+    public bool HasPrivileges { get { return Has(2); } }
+    public ulong Privileges { get { return Get<ulong>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<MemberState, Builder> {
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(0, value); }
+      public Builder ClearAttribute() { return Clear(0); }
+      public Builder AddRole(uint value) { return Add(1, value); }
+      public Builder ClearRole() { return Clear(1); }
+      public ulong Privileges { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetPrivileges(ulong value) { return Set(2, value); }
+      public Builder ClearPrivileges() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Member : pb::GeneratedMessage<Member, Member.Builder> {
+    public static Member DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_Member__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Member, Member.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel.ChannelTypes.internal__static_pritelor_protocol_channel_Member__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Member prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasIdentity { get { return Has(0); } }
+    public global::pritelor.protocol.Identity Identity { get { return Get<global::pritelor.protocol.Identity>(0); } }
+    public bool HasState { get { return Has(1); } }
+    public global::pritelor.protocol.channel.MemberState State { get { return Get<global::pritelor.protocol.channel.MemberState>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Member, Builder> {
+      public global::pritelor.protocol.Identity Identity { get { return Get<global::pritelor.protocol.Identity>(0); } set { Set(0, value); } }
+      public Builder SetIdentity(global::pritelor.protocol.Identity value) { return Set(0, value); }
+      public Builder ClearIdentity() { return Clear(0); }
+      public global::pritelor.protocol.channel.MemberState State { get { return Get<global::pritelor.protocol.channel.MemberState>(1); } set { Set(1, value); } }
+      public Builder SetState(global::pritelor.protocol.channel.MemberState value) { return Set(1, value); }
+      public Builder ClearState() { return Clear(1); }
+    }
+  }
+}

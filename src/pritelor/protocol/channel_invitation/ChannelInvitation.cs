@@ -234,3 +234,257 @@ namespace pritelor.protocol.channel_invitation {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol.channel_invitation {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class AcceptInvitationRequest : pb::GeneratedMessage<AcceptInvitationRequest, AcceptInvitationRequest.Builder> {
+    public static AcceptInvitationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_AcceptInvitationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<AcceptInvitationRequest, AcceptInvitationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_AcceptInvitationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(AcceptInvitationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasInvitationId { get { return Has(1); } }
+    public ulong InvitationId { get { return Get<ulong>(1); } }
+    public bool HasObjectId { get { return Has(2); } }
+    public ulong ObjectId { get { return Get<ulong>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<AcceptInvitationRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public ulong InvitationId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetInvitationId(ulong value) { return Set(1, value); }
+      public Builder ClearInvitationId() { return Clear(1); }
+      public ulong ObjectId { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetObjectId(ulong value) { return Set(2, value); }
+      public Builder ClearObjectId() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class AcceptInvitationResponse : pb::GeneratedMessage<AcceptInvitationResponse, AcceptInvitationResponse.Builder> {
+    public static AcceptInvitationResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_AcceptInvitationResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<AcceptInvitationResponse, AcceptInvitationResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_AcceptInvitationResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(AcceptInvitationResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasObjectId { get { return Has(0); } }
+    public ulong ObjectId { get { return Get<ulong>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<AcceptInvitationResponse, Builder> {
+      public ulong ObjectId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetObjectId(ulong value) { return Set(0, value); }
+      public Builder ClearObjectId() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SubscribeRequest : pb::GeneratedMessage<SubscribeRequest, SubscribeRequest.Builder> {
+    public static SubscribeRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_SubscribeRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SubscribeRequest, SubscribeRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_SubscribeRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SubscribeRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasObjectId { get { return Has(1); } }
+    public ulong ObjectId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public ulong ObjectId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetObjectId(ulong value) { return Set(1, value); }
+      public Builder ClearObjectId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SubscribeResponse : pb::GeneratedMessage<SubscribeResponse, SubscribeResponse.Builder> {
+    public static SubscribeResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_SubscribeResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SubscribeResponse, SubscribeResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_SubscribeResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SubscribeResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.channel_invitation.InvitationCollection> CollectionList { get { return List<global::pritelor.protocol.channel_invitation.InvitationCollection>(0); } }
+    public int CollectionCount { get { return CollectionList.Count; } }
+    public scg::IList<global::pritelor.protocol.invitation.Invitation> ReceivedInvitationList { get { return List<global::pritelor.protocol.invitation.Invitation>(1); } }
+    public int ReceivedInvitationCount { get { return ReceivedInvitationList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeResponse, Builder> {
+      public Builder AddCollection(global::pritelor.protocol.channel_invitation.InvitationCollection value) { return Add(0, value); }
+      public Builder ClearCollection() { return Clear(0); }
+      public Builder AddReceivedInvitation(global::pritelor.protocol.invitation.Invitation value) { return Add(1, value); }
+      public Builder ClearReceivedInvitation() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class UnsubscribeRequest : pb::GeneratedMessage<UnsubscribeRequest, UnsubscribeRequest.Builder> {
+    public static UnsubscribeRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_UnsubscribeRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<UnsubscribeRequest, UnsubscribeRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_UnsubscribeRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(UnsubscribeRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<UnsubscribeRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SuggestInvitationRequest : pb::GeneratedMessage<SuggestInvitationRequest, SuggestInvitationRequest.Builder> {
+    public static SuggestInvitationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_SuggestInvitationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SuggestInvitationRequest, SuggestInvitationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_SuggestInvitationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SuggestInvitationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasChannelId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasTargetId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasApprovalId { get { return Has(3); } }
+    public global::pritelor.protocol.EntityId ApprovalId { get { return Get<global::pritelor.protocol.EntityId>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SuggestInvitationRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearChannelId() { return Clear(1); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearTargetId() { return Clear(2); }
+      public global::pritelor.protocol.EntityId ApprovalId { get { return Get<global::pritelor.protocol.EntityId>(3); } set { Set(3, value); } }
+      public Builder SetApprovalId(global::pritelor.protocol.EntityId value) { return Set(3, value); }
+      public Builder ClearApprovalId() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class RevokeInvitationRequest : pb::GeneratedMessage<RevokeInvitationRequest, RevokeInvitationRequest.Builder> {
+    public static RevokeInvitationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_RevokeInvitationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<RevokeInvitationRequest, RevokeInvitationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_RevokeInvitationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(RevokeInvitationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasInvitationId { get { return Has(2); } }
+    public ulong InvitationId { get { return Get<ulong>(2); } }
+    public bool HasChannelId { get { return Has(3); } }
+    public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<RevokeInvitationRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+      public ulong InvitationId { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetInvitationId(ulong value) { return Set(2, value); }
+      public Builder ClearInvitationId() { return Clear(2); }
+      public global::pritelor.protocol.EntityId ChannelId { get { return Get<global::pritelor.protocol.EntityId>(3); } set { Set(3, value); } }
+      public Builder SetChannelId(global::pritelor.protocol.EntityId value) { return Set(3, value); }
+      public Builder ClearChannelId() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class HasRoomForInvitationRequest : pb::GeneratedMessage<HasRoomForInvitationRequest, HasRoomForInvitationRequest.Builder> {
+    public static HasRoomForInvitationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_HasRoomForInvitationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<HasRoomForInvitationRequest, HasRoomForInvitationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_HasRoomForInvitationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(HasRoomForInvitationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasServiceType { get { return Has(0); } }
+    public uint ServiceType { get { return Get<uint>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<HasRoomForInvitationRequest, Builder> {
+      public uint ServiceType { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetServiceType(uint value) { return Set(0, value); }
+      public Builder ClearServiceType() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class InvitationAddedNotification : pb::GeneratedMessage<InvitationAddedNotification, InvitationAddedNotification.Builder> {
+    public static InvitationAddedNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_InvitationAddedNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<InvitationAddedNotification, InvitationAddedNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_InvitationAddedNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(InvitationAddedNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasInvitation { get { return Has(0); } }
+    public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<InvitationAddedNotification, Builder> {
+      public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } set { Set(0, value); } }
+      public Builder SetInvitation(global::pritelor.protocol.invitation.Invitation value) { return Set(0, value); }
+      public Builder ClearInvitation() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class InvitationRemovedNotification : pb::GeneratedMessage<InvitationRemovedNotification, InvitationRemovedNotification.Builder> {
+    public static InvitationRemovedNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_InvitationRemovedNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<InvitationRemovedNotification, InvitationRemovedNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_InvitationRemovedNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(InvitationRemovedNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasInvitation { get { return Has(0); } }
+    public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } }
+    public bool HasReason { get { return Has(1); } }
+    public uint Reason { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<InvitationRemovedNotification, Builder> {
+      public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } set { Set(0, value); } }
+      public Builder SetInvitation(global::pritelor.protocol.invitation.Invitation value) { return Set(0, value); }
+      public Builder ClearInvitation() { return Clear(0); }
+      public uint Reason { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetReason(uint value) { return Set(1, value); }
+      public Builder ClearReason() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SuggestionAddedNotification : pb::GeneratedMessage<SuggestionAddedNotification, SuggestionAddedNotification.Builder> {
+    public static SuggestionAddedNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_SuggestionAddedNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SuggestionAddedNotification, SuggestionAddedNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.channel_invitation.ChannelInvitation.internal__static_pritelor_protocol_channel_invitation_SuggestionAddedNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SuggestionAddedNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSuggestion { get { return Has(0); } }
+    public global::pritelor.protocol.invitation.Suggestion Suggestion { get { return Get<global::pritelor.protocol.invitation.Suggestion>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SuggestionAddedNotification, Builder> {
+      public global::pritelor.protocol.invitation.Suggestion Suggestion { get { return Get<global::pritelor.protocol.invitation.Suggestion>(0); } set { Set(0, value); } }
+      public Builder SetSuggestion(global::pritelor.protocol.invitation.Suggestion value) { return Set(0, value); }
+      public Builder ClearSuggestion() { return Clear(0); }
+    }
+  }
+}

@@ -14,15 +14,15 @@ namespace pritelor.protocol.channel_invitation {
     public abstract void NotifyReceivedInvitationAdded(
         pb::IRpcController controller,
         global::pritelor.protocol.channel_invitation.InvitationAddedNotification request,
-        global::System.Action<global::pritelor.protocol.channel_invitation.NO_RESPONSE> done);
+        global::System.Action<global::pritelor.protocol.NO_RESPONSE> done);
     public abstract void NotifyReceivedInvitationRemoved(
         pb::IRpcController controller,
         global::pritelor.protocol.channel_invitation.InvitationRemovedNotification request,
-        global::System.Action<global::pritelor.protocol.channel_invitation.NO_RESPONSE> done);
+        global::System.Action<global::pritelor.protocol.NO_RESPONSE> done);
     public abstract void NotifyReceivedSuggestionAdded(
         pb::IRpcController controller,
         global::pritelor.protocol.channel_invitation.SuggestionAddedNotification request,
-        global::System.Action<global::pritelor.protocol.channel_invitation.NO_RESPONSE> done);
+        global::System.Action<global::pritelor.protocol.NO_RESPONSE> done);
     public abstract void HasRoomForInvitation(
         pb::IRpcController controller,
         global::pritelor.protocol.channel_invitation.HasRoomForInvitationRequest request,
@@ -56,17 +56,17 @@ namespace pritelor.protocol.channel_invitation {
           // method expects. SpecializeCallback adapts the untyped done callback to the typed
           // response.
           NotifyReceivedInvitationAdded(controller, (global::pritelor.protocol.channel_invitation.InvitationAddedNotification) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.channel_invitation.NO_RESPONSE>(
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NO_RESPONSE>(
               done));
           return;
         case 1:
           NotifyReceivedInvitationRemoved(controller, (global::pritelor.protocol.channel_invitation.InvitationRemovedNotification) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.channel_invitation.NO_RESPONSE>(
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NO_RESPONSE>(
               done));
           return;
         case 2:
           NotifyReceivedSuggestionAdded(controller, (global::pritelor.protocol.channel_invitation.SuggestionAddedNotification) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.channel_invitation.NO_RESPONSE>(
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NO_RESPONSE>(
               done));
           return;
         case 3:
@@ -114,11 +114,11 @@ namespace pritelor.protocol.channel_invitation {
       }
       switch(method.Index) {
         case 0:
-          return global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance;
+          return global::pritelor.protocol.NO_RESPONSE.DefaultInstance;
         case 1:
-          return global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance;
+          return global::pritelor.protocol.NO_RESPONSE.DefaultInstance;
         case 2:
-          return global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance;
+          return global::pritelor.protocol.NO_RESPONSE.DefaultInstance;
         case 3:
           return global::pritelor.protocol.NoData.DefaultInstance;
         default:
@@ -151,25 +151,25 @@ namespace pritelor.protocol.channel_invitation {
         get { return channel; }
       }
       
-      public override void NotifyReceivedInvitationAdded(pb::IRpcController controller, global::pritelor.protocol.channel_invitation.InvitationAddedNotification request, global::System.Action<global::pritelor.protocol.channel_invitation.NO_RESPONSE> done) {
+      public override void NotifyReceivedInvitationAdded(pb::IRpcController controller, global::pritelor.protocol.channel_invitation.InvitationAddedNotification request, global::System.Action<global::pritelor.protocol.NO_RESPONSE> done) {
         // The default instance given as the response prototype tells the channel which type to
         // build from the reply. GeneralizeCallback wraps done so the channel can call it with an
         // untyped IMessage.
-        channel.CallMethod(Descriptor.Methods[0], controller, request, global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance,
-        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.channel_invitation.NO_RESPONSE, global::pritelor.protocol.channel_invitation.NO_RESPONSE.Builder>(
-          done, global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance));
+        channel.CallMethod(Descriptor.Methods[0], controller, request, global::pritelor.protocol.NO_RESPONSE.DefaultInstance,
+        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NO_RESPONSE, global::pritelor.protocol.NO_RESPONSE.Builder>(
+          done, global::pritelor.protocol.NO_RESPONSE.DefaultInstance));
       }
       
-      public override void NotifyReceivedInvitationRemoved(pb::IRpcController controller, global::pritelor.protocol.channel_invitation.InvitationRemovedNotification request, global::System.Action<global::pritelor.protocol.channel_invitation.NO_RESPONSE> done) {
-        channel.CallMethod(Descriptor.Methods[1], controller, request, global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance,
-        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.channel_invitation.NO_RESPONSE, global::pritelor.protocol.channel_invitation.NO_RESPONSE.Builder>(
-          done, global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance));
+      public override void NotifyReceivedInvitationRemoved(pb::IRpcController controller, global::pritelor.protocol.channel_invitation.InvitationRemovedNotification request, global::System.Action<global::pritelor.protocol.NO_RESPONSE> done) {
+        channel.CallMethod(Descriptor.Methods[1], controller, request, global::pritelor.protocol.NO_RESPONSE.DefaultInstance,
+        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NO_RESPONSE, global::pritelor.protocol.NO_RESPONSE.Builder>(
+          done, global::pritelor.protocol.NO_RESPONSE.DefaultInstance));
       }
       
-      public override void NotifyReceivedSuggestionAdded(pb::IRpcController controller, global::pritelor.protocol.channel_invitation.SuggestionAddedNotification request, global::System.Action<global::pritelor.protocol.channel_invitation.NO_RESPONSE> done) {
-        channel.CallMethod(Descriptor.Methods[2], controller, request, global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance,
-        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.channel_invitation.NO_RESPONSE, global::pritelor.protocol.channel_invitation.NO_RESPONSE.Builder>(
-          done, global::pritelor.protocol.channel_invitation.NO_RESPONSE.DefaultInstance));
+      public override void NotifyReceivedSuggestionAdded(pb::IRpcController controller, global::pritelor.protocol.channel_invitation.SuggestionAddedNotification request, global::System.Action<global::pritelor.protocol.NO_RESPONSE> done) {
+        channel.CallMethod(Descriptor.Methods[2], controller, request, global::pritelor.protocol.NO_RESPONSE.DefaultInstance,
+        pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NO_RESPONSE, global::pritelor.protocol.NO_RESPONSE.Builder>(
+          done, global::pritelor.protocol.NO_RESPONSE.DefaultInstance));
       }
       
       public override void HasRoomForInvitation(pb::IRpcController controller, global::pritelor.protocol.channel_invitation.HasRoomForInvitationRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {

@@ -193,3 +193,222 @@ namespace pritelor.protocol.followers {
   #endregion Designer generated code
 }
 #pragma warning restore 1591, 0612
+
+namespace pritelor.protocol.followers {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class FollowedUser : pb::GeneratedMessage<FollowedUser, FollowedUser.Builder> {
+    public static FollowedUser DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_FollowedUser__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<FollowedUser, FollowedUser.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_FollowedUser__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(FollowedUser prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId Id { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(1); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<FollowedUser, Builder> {
+      public global::pritelor.protocol.EntityId Id { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearId() { return Clear(0); }
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(1, value); }
+      public Builder ClearAttribute() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SubscribeToFollowersRequest : pb::GeneratedMessage<SubscribeToFollowersRequest, SubscribeToFollowersRequest.Builder> {
+    public static SubscribeToFollowersRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_SubscribeToFollowersRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SubscribeToFollowersRequest, SubscribeToFollowersRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_SubscribeToFollowersRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SubscribeToFollowersRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasObjectId { get { return Has(1); } }
+    public ulong ObjectId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeToFollowersRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public ulong ObjectId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetObjectId(ulong value) { return Set(1, value); }
+      public Builder ClearObjectId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SubscribeToFollowersResponse : pb::GeneratedMessage<SubscribeToFollowersResponse, SubscribeToFollowersResponse.Builder> {
+    public static SubscribeToFollowersResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_SubscribeToFollowersResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SubscribeToFollowersResponse, SubscribeToFollowersResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_SubscribeToFollowersResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SubscribeToFollowersResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.followers.FollowedUser> FollowedUsersList { get { return List<global::pritelor.protocol.followers.FollowedUser>(0); } }
+    public int FollowedUsersCount { get { return FollowedUsersList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeToFollowersResponse, Builder> {
+      public Builder AddFollowedUsers(global::pritelor.protocol.followers.FollowedUser value) { return Add(0, value); }
+      public Builder ClearFollowedUsers() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class StartFollowingRequest : pb::GeneratedMessage<StartFollowingRequest, StartFollowingRequest.Builder> {
+    public static StartFollowingRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_StartFollowingRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<StartFollowingRequest, StartFollowingRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_StartFollowingRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(StartFollowingRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasFollowerName { get { return Has(2); } }
+    public string FollowerName { get { return Get<string>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<StartFollowingRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+      public string FollowerName { get { return Get<string>(2); } set { Set(2, value); } }
+      public Builder SetFollowerName(string value) { return Set(2, value); }
+      public Builder ClearFollowerName() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class StartFollowingResponse : pb::GeneratedMessage<StartFollowingResponse, StartFollowingResponse.Builder> {
+    public static StartFollowingResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_StartFollowingResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<StartFollowingResponse, StartFollowingResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_StartFollowingResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(StartFollowingResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasFollowedUser { get { return Has(0); } }
+    public global::pritelor.protocol.followers.FollowedUser FollowedUser { get { return Get<global::pritelor.protocol.followers.FollowedUser>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<StartFollowingResponse, Builder> {
+      public global::pritelor.protocol.followers.FollowedUser FollowedUser { get { return Get<global::pritelor.protocol.followers.FollowedUser>(0); } set { Set(0, value); } }
+      public Builder SetFollowedUser(global::pritelor.protocol.followers.FollowedUser value) { return Set(0, value); }
+      public Builder ClearFollowedUser() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class StopFollowingRequest : pb::GeneratedMessage<StopFollowingRequest, StopFollowingRequest.Builder> {
+    public static StopFollowingRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_StopFollowingRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<StopFollowingRequest, StopFollowingRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_StopFollowingRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(StopFollowingRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<StopFollowingRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class StopFollowingResponse : pb::GeneratedMessage<StopFollowingResponse, StopFollowingResponse.Builder> {
+    public static StopFollowingResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_StopFollowingResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<StopFollowingResponse, StopFollowingResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_StopFollowingResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(StopFollowingResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasFollowedUser { get { return Has(0); } }
+    public global::pritelor.protocol.followers.FollowedUser FollowedUser { get { return Get<global::pritelor.protocol.followers.FollowedUser>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<StopFollowingResponse, Builder> {
+      public global::pritelor.protocol.followers.FollowedUser FollowedUser { get { return Get<global::pritelor.protocol.followers.FollowedUser>(0); } set { Set(0, value); } }
+      public Builder SetFollowedUser(global::pritelor.protocol.followers.FollowedUser value) { return Set(0, value); }
+      public Builder ClearFollowedUser() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class UpdateFollowerStateRequest : pb::GeneratedMessage<UpdateFollowerStateRequest, UpdateFollowerStateRequest.Builder> {
+    public static UpdateFollowerStateRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_UpdateFollowerStateRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<UpdateFollowerStateRequest, UpdateFollowerStateRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_UpdateFollowerStateRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(UpdateFollowerStateRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(2); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<UpdateFollowerStateRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(2, value); }
+      public Builder ClearAttribute() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class UpdateFollowerStateResponse : pb::GeneratedMessage<UpdateFollowerStateResponse, UpdateFollowerStateResponse.Builder> {
+    public static UpdateFollowerStateResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_UpdateFollowerStateResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<UpdateFollowerStateResponse, UpdateFollowerStateResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_UpdateFollowerStateResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(UpdateFollowerStateResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasTargetId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(1); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<UpdateFollowerStateResponse, Builder> {
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearTargetId() { return Clear(0); }
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(1, value); }
+      public Builder ClearAttribute() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class FollowerNotification : pb::GeneratedMessage<FollowerNotification, FollowerNotification.Builder> {
+    public static FollowerNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_FollowerNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<FollowerNotification, FollowerNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.followers.Followers.internal__static_pritelor_protocol_followers_FollowerNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(FollowerNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasFollowedUser { get { return Has(0); } }
+    public global::pritelor.protocol.followers.FollowedUser FollowedUser { get { return Get<global::pritelor.protocol.followers.FollowedUser>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<FollowerNotification, Builder> {
+      public global::pritelor.protocol.followers.FollowedUser FollowedUser { get { return Get<global::pritelor.protocol.followers.FollowedUser>(0); } set { Set(0, value); } }
+      public Builder SetFollowedUser(global::pritelor.protocol.followers.FollowedUser value) { return Set(0, value); }
+      public Builder ClearFollowedUser() { return Clear(0); }
+    }
+  }
+}

@@ -54,19 +54,19 @@ namespace pritelor.protocol.friends {
           // NoData types, so only the method index tells them apart; a wrong index would still
           // cast and run the wrong operation without any error.
           AcceptInvitation(controller, (global::pritelor.protocol.invitation.GenericRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 3:
           RevokeInvitation(controller, (global::pritelor.protocol.invitation.GenericRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 4:
           DeclineInvitation(controller, (global::pritelor.protocol.invitation.GenericRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 5:
           IgnoreInvitation(controller, (global::pritelor.protocol.invitation.GenericRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         case 6:
           RemoveFriend(controller, (global::pritelor.protocol.friends.GenericFriendRequest) request,
@@ -82,7 +82,7 @@ namespace pritelor.protocol.friends {
           break;
         case 9:
           UnsubscribeToFriends(controller, (global::pritelor.protocol.friends.UnsubscribeToFriendsRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           break;
         // Reached only for an index beyond 9, which means the descriptor holds more methods than
         // this class handles.
@@ -143,13 +143,13 @@ namespace pritelor.protocol.friends {
         case 1:
           return global::pritelor.protocol.invitation.SendInvitationResponse.DefaultInstance;
         case 2:
-          return global::pritelor.protocol.friends.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 3:
-          return global::pritelor.protocol.friends.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 4:
-          return global::pritelor.protocol.friends.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 5:
-          return global::pritelor.protocol.friends.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 6:
           return global::pritelor.protocol.friends.GenericFriendResponse.DefaultInstance;
         case 7:
@@ -159,7 +159,7 @@ namespace pritelor.protocol.friends {
         case 9:
           // UnsubscribeToFriends answers with NoData, like the invitation actions, rather than
           // with a dedicated response message.
-          return global::pritelor.protocol.friends.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         default:
           throw new global::System.InvalidOperationException("Can't get here.");
       }
@@ -183,19 +183,19 @@ namespace pritelor.protocol.friends {
     
     public abstract void AcceptInvitation(pb::IRpcController controller, 
         global::pritelor.protocol.invitation.GenericRequest request, 
-        global::System.Action<global::pritelor.protocol.friends.NoData> done);
+        global::System.Action<global::pritelor.protocol.NoData> done);
     
     public abstract void RevokeInvitation(pb::IRpcController controller, 
         global::pritelor.protocol.invitation.GenericRequest request, 
-        global::System.Action<global::pritelor.protocol.friends.NoData> done);
+        global::System.Action<global::pritelor.protocol.NoData> done);
     
     public abstract void DeclineInvitation(pb::IRpcController controller, 
         global::pritelor.protocol.invitation.GenericRequest request, 
-        global::System.Action<global::pritelor.protocol.friends.NoData> done);
+        global::System.Action<global::pritelor.protocol.NoData> done);
     
     public abstract void IgnoreInvitation(pb::IRpcController controller, 
         global::pritelor.protocol.invitation.GenericRequest request, 
-        global::System.Action<global::pritelor.protocol.friends.NoData> done);
+        global::System.Action<global::pritelor.protocol.NoData> done);
     
     public abstract void RemoveFriend(pb::IRpcController controller, 
         global::pritelor.protocol.friends.GenericFriendRequest request, 
@@ -211,7 +211,7 @@ namespace pritelor.protocol.friends {
     
     public abstract void UnsubscribeToFriends(pb::IRpcController controller, 
         global::pritelor.protocol.friends.UnsubscribeToFriendsRequest request, 
-        global::System.Action<global::pritelor.protocol.friends.NoData> done);
+        global::System.Action<global::pritelor.protocol.NoData> done);
     
     /// <summary>
     /// Client-side implementation: each method forwards to the channel with the method descriptor
@@ -260,49 +260,49 @@ namespace pritelor.protocol.friends {
       
       public override void AcceptInvitation(pb::IRpcController controller, 
           global::pritelor.protocol.invitation.GenericRequest request, 
-          global::System.Action<global::pritelor.protocol.friends.NoData> done) {
+          global::System.Action<global::pritelor.protocol.NoData> done) {
         // The index passed to Methods must match the dispatch index in CallMethod; here 2 is
         // AcceptInvitation, and because 2 to 5 share request and response types, a swapped index
         // compiles and runs but performs a different invitation action.
         channel.CallMethod(Descriptor.Methods[2],
-          controller, request, global::pritelor.protocol.friends.NoData.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NoData.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NoData,
-            global::pritelor.protocol.friends.NoData.Builder>(
-              done, global::pritelor.protocol.friends.NoData.DefaultInstance));
+            global::pritelor.protocol.NoData,
+            global::pritelor.protocol.NoData.Builder>(
+              done, global::pritelor.protocol.NoData.DefaultInstance));
       }
       
       public override void RevokeInvitation(pb::IRpcController controller, 
           global::pritelor.protocol.invitation.GenericRequest request, 
-          global::System.Action<global::pritelor.protocol.friends.NoData> done) {
+          global::System.Action<global::pritelor.protocol.NoData> done) {
         channel.CallMethod(Descriptor.Methods[3],
-          controller, request, global::pritelor.protocol.friends.NoData.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NoData.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NoData,
-            global::pritelor.protocol.friends.NoData.Builder>(
-              done, global::pritelor.protocol.friends.NoData.DefaultInstance));
+            global::pritelor.protocol.NoData,
+            global::pritelor.protocol.NoData.Builder>(
+              done, global::pritelor.protocol.NoData.DefaultInstance));
       }
       
       public override void DeclineInvitation(pb::IRpcController controller, 
           global::pritelor.protocol.invitation.GenericRequest request, 
-          global::System.Action<global::pritelor.protocol.friends.NoData> done) {
+          global::System.Action<global::pritelor.protocol.NoData> done) {
         channel.CallMethod(Descriptor.Methods[4],
-          controller, request, global::pritelor.protocol.friends.NoData.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NoData.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NoData,
-            global::pritelor.protocol.friends.NoData.Builder>(
-              done, global::pritelor.protocol.friends.NoData.DefaultInstance));
+            global::pritelor.protocol.NoData,
+            global::pritelor.protocol.NoData.Builder>(
+              done, global::pritelor.protocol.NoData.DefaultInstance));
       }
       
       public override void IgnoreInvitation(pb::IRpcController controller, 
           global::pritelor.protocol.invitation.GenericRequest request, 
-          global::System.Action<global::pritelor.protocol.friends.NoData> done) {
+          global::System.Action<global::pritelor.protocol.NoData> done) {
         channel.CallMethod(Descriptor.Methods[5],
-          controller, request, global::pritelor.protocol.friends.NoData.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NoData.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NoData,
-            global::pritelor.protocol.friends.NoData.Builder>(
-              done, global::pritelor.protocol.friends.NoData.DefaultInstance));
+            global::pritelor.protocol.NoData,
+            global::pritelor.protocol.NoData.Builder>(
+              done, global::pritelor.protocol.NoData.DefaultInstance));
       }
       
       public override void RemoveFriend(pb::IRpcController controller, 
@@ -340,13 +340,13 @@ namespace pritelor.protocol.friends {
       
       public override void UnsubscribeToFriends(pb::IRpcController controller, 
           global::pritelor.protocol.friends.UnsubscribeToFriendsRequest request, 
-          global::System.Action<global::pritelor.protocol.friends.NoData> done) {
+          global::System.Action<global::pritelor.protocol.NoData> done) {
         channel.CallMethod(Descriptor.Methods[9],
-          controller, request, global::pritelor.protocol.friends.NoData.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NoData.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NoData,
-            global::pritelor.protocol.friends.NoData.Builder>(
-              done, global::pritelor.protocol.friends.NoData.DefaultInstance));
+            global::pritelor.protocol.NoData,
+            global::pritelor.protocol.NoData.Builder>(
+              done, global::pritelor.protocol.NoData.DefaultInstance));
       }
     }
   }
@@ -381,25 +381,25 @@ namespace pritelor.protocol.friends {
       switch(method.Index) {
         case 0:
           NotifyFriendAdded(controller, (global::pritelor.protocol.friends.FriendNotification) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NO_RESPONSE>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NO_RESPONSE>(done));
           break;
         case 1:
           NotifyFriendRemoved(controller, (global::pritelor.protocol.friends.FriendNotification) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NO_RESPONSE>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NO_RESPONSE>(done));
           break;
         case 2:
           // Only received invitations have an "added" notice here; sent invitations have a removal
           // notice alone.
           NotifyReceivedInvitationAdded(controller, (global::pritelor.protocol.friends.InvitationAddedNotification) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NO_RESPONSE>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NO_RESPONSE>(done));
           break;
         case 3:
           NotifyReceivedInvitationRemoved(controller, (global::pritelor.protocol.friends.InvitationRemovedNotification) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NO_RESPONSE>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NO_RESPONSE>(done));
           break;
         case 4:
           NotifySentInvitationRemoved(controller, (global::pritelor.protocol.friends.InvitationRemovedNotification) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.friends.NO_RESPONSE>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NO_RESPONSE>(done));
           break;
         // Reached only when the descriptor lists more than five notify methods.
         default:
@@ -441,15 +441,15 @@ namespace pritelor.protocol.friends {
       }
       switch(method.Index) {
         case 0:
-          return global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance;
+          return global::pritelor.protocol.NO_RESPONSE.DefaultInstance;
         case 1:
-          return global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance;
+          return global::pritelor.protocol.NO_RESPONSE.DefaultInstance;
         case 2:
-          return global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance;
+          return global::pritelor.protocol.NO_RESPONSE.DefaultInstance;
         case 3:
-          return global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance;
+          return global::pritelor.protocol.NO_RESPONSE.DefaultInstance;
         case 4:
-          return global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance;
+          return global::pritelor.protocol.NO_RESPONSE.DefaultInstance;
         default:
           throw new global::System.InvalidOperationException("Can't get here.");
       }
@@ -461,23 +461,23 @@ namespace pritelor.protocol.friends {
     
     public abstract void NotifyFriendAdded(pb::IRpcController controller, 
         global::pritelor.protocol.friends.FriendNotification request, 
-        global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done);
+        global::System.Action<global::pritelor.protocol.NO_RESPONSE> done);
     
     public abstract void NotifyFriendRemoved(pb::IRpcController controller, 
         global::pritelor.protocol.friends.FriendNotification request, 
-        global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done);
+        global::System.Action<global::pritelor.protocol.NO_RESPONSE> done);
     
     public abstract void NotifyReceivedInvitationAdded(pb::IRpcController controller, 
         global::pritelor.protocol.friends.InvitationAddedNotification request, 
-        global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done);
+        global::System.Action<global::pritelor.protocol.NO_RESPONSE> done);
     
     public abstract void NotifyReceivedInvitationRemoved(pb::IRpcController controller, 
         global::pritelor.protocol.friends.InvitationRemovedNotification request, 
-        global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done);
+        global::System.Action<global::pritelor.protocol.NO_RESPONSE> done);
     
     public abstract void NotifySentInvitationRemoved(pb::IRpcController controller, 
         global::pritelor.protocol.friends.InvitationRemovedNotification request, 
-        global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done);
+        global::System.Action<global::pritelor.protocol.NO_RESPONSE> done);
     
     /// <summary>
     /// Client-side notify stub; the side that pushes notices calls these, and each forwards with
@@ -498,62 +498,62 @@ namespace pritelor.protocol.friends {
 
       public override void NotifyFriendAdded(pb::IRpcController controller, 
           global::pritelor.protocol.friends.FriendNotification request, 
-          global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done) {
+          global::System.Action<global::pritelor.protocol.NO_RESPONSE> done) {
         // Even though no meaningful reply is carried, a NO_RESPONSE prototype and a generalized
         // callback are still supplied because the channel's CallMethod contract requires a
         // response prototype and an untyped callback.
         channel.CallMethod(Descriptor.Methods[0],
-          controller, request, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NO_RESPONSE.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NO_RESPONSE,
-            global::pritelor.protocol.friends.NO_RESPONSE.Builder>(
-              done, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance));
+            global::pritelor.protocol.NO_RESPONSE,
+            global::pritelor.protocol.NO_RESPONSE.Builder>(
+              done, global::pritelor.protocol.NO_RESPONSE.DefaultInstance));
       }
       
       public override void NotifyFriendRemoved(pb::IRpcController controller, 
           global::pritelor.protocol.friends.FriendNotification request, 
-          global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done) {
+          global::System.Action<global::pritelor.protocol.NO_RESPONSE> done) {
         channel.CallMethod(Descriptor.Methods[1],
-          controller, request, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NO_RESPONSE.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NO_RESPONSE,
-            global::pritelor.protocol.friends.NO_RESPONSE.Builder>(
-              done, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance));
+            global::pritelor.protocol.NO_RESPONSE,
+            global::pritelor.protocol.NO_RESPONSE.Builder>(
+              done, global::pritelor.protocol.NO_RESPONSE.DefaultInstance));
       }
       
       public override void NotifyReceivedInvitationAdded(pb::IRpcController controller, 
           global::pritelor.protocol.friends.InvitationAddedNotification request, 
-          global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done) {
+          global::System.Action<global::pritelor.protocol.NO_RESPONSE> done) {
         channel.CallMethod(Descriptor.Methods[2],
-          controller, request, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NO_RESPONSE.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NO_RESPONSE,
-            global::pritelor.protocol.friends.NO_RESPONSE.Builder>(
-              done, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance));
+            global::pritelor.protocol.NO_RESPONSE,
+            global::pritelor.protocol.NO_RESPONSE.Builder>(
+              done, global::pritelor.protocol.NO_RESPONSE.DefaultInstance));
       }
       
       public override void NotifyReceivedInvitationRemoved(pb::IRpcController controller, 
           global::pritelor.protocol.friends.InvitationRemovedNotification request, 
-          global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done) {
+          global::System.Action<global::pritelor.protocol.NO_RESPONSE> done) {
         channel.CallMethod(Descriptor.Methods[3],
-          controller, request, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NO_RESPONSE.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NO_RESPONSE,
-            global::pritelor.protocol.friends.NO_RESPONSE.Builder>(
-              done, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance));
+            global::pritelor.protocol.NO_RESPONSE,
+            global::pritelor.protocol.NO_RESPONSE.Builder>(
+              done, global::pritelor.protocol.NO_RESPONSE.DefaultInstance));
       }
       
       public override void NotifySentInvitationRemoved(pb::IRpcController controller, 
           global::pritelor.protocol.friends.InvitationRemovedNotification request, 
-          global::System.Action<global::pritelor.protocol.friends.NO_RESPONSE> done) {
+          global::System.Action<global::pritelor.protocol.NO_RESPONSE> done) {
         // Index 4 is NotifySentInvitationRemoved; index 3 carries the same message type for
         // received invitations, so exchanging the two would misroute notices without failing.
         channel.CallMethod(Descriptor.Methods[4],
-          controller, request, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance, 
+          controller, request, global::pritelor.protocol.NO_RESPONSE.DefaultInstance, 
           pb::RpcUtil.GeneralizeCallback<
-            global::pritelor.protocol.friends.NO_RESPONSE,
-            global::pritelor.protocol.friends.NO_RESPONSE.Builder>(
-              done, global::pritelor.protocol.friends.NO_RESPONSE.DefaultInstance));
+            global::pritelor.protocol.NO_RESPONSE,
+            global::pritelor.protocol.NO_RESPONSE.Builder>(
+              done, global::pritelor.protocol.NO_RESPONSE.DefaultInstance));
       }
     }
   }

@@ -265,3 +265,306 @@ namespace pritelor.protocol.friends {
 #endregion
 
 #endregion Designer generated code
+
+namespace pritelor.protocol.friends {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SubscribeToFriendsRequest : pb::GeneratedMessage<SubscribeToFriendsRequest, SubscribeToFriendsRequest.Builder> {
+    public static SubscribeToFriendsRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_SubscribeToFriendsRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SubscribeToFriendsRequest, SubscribeToFriendsRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_SubscribeToFriendsRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SubscribeToFriendsRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasObjectId { get { return Has(1); } }
+    public ulong ObjectId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeToFriendsRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public ulong ObjectId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetObjectId(ulong value) { return Set(1, value); }
+      public Builder ClearObjectId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SubscribeToFriendsResponse : pb::GeneratedMessage<SubscribeToFriendsResponse, SubscribeToFriendsResponse.Builder> {
+    public static SubscribeToFriendsResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_SubscribeToFriendsResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SubscribeToFriendsResponse, SubscribeToFriendsResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_SubscribeToFriendsResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SubscribeToFriendsResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasMaxFriends { get { return Has(0); } }
+    public uint MaxFriends { get { return Get<uint>(0); } }
+    public bool HasMaxReceivedInvitations { get { return Has(1); } }
+    public uint MaxReceivedInvitations { get { return Get<uint>(1); } }
+    public bool HasMaxSentInvitations { get { return Has(2); } }
+    public uint MaxSentInvitations { get { return Get<uint>(2); } }
+    public scg::IList<global::pritelor.protocol.friends.Friend> FriendsList { get { return List<global::pritelor.protocol.friends.Friend>(3); } }
+    public int FriendsCount { get { return FriendsList.Count; } }
+    public scg::IList<global::pritelor.protocol.invitation.Invitation> SentInvitationsList { get { return List<global::pritelor.protocol.invitation.Invitation>(4); } }
+    public int SentInvitationsCount { get { return SentInvitationsList.Count; } }
+    public scg::IList<global::pritelor.protocol.invitation.Invitation> ReceivedInvitationsList { get { return List<global::pritelor.protocol.invitation.Invitation>(5); } }
+    public int ReceivedInvitationsCount { get { return ReceivedInvitationsList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeToFriendsResponse, Builder> {
+      public uint MaxFriends { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetMaxFriends(uint value) { return Set(0, value); }
+      public Builder ClearMaxFriends() { return Clear(0); }
+      public uint MaxReceivedInvitations { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetMaxReceivedInvitations(uint value) { return Set(1, value); }
+      public Builder ClearMaxReceivedInvitations() { return Clear(1); }
+      public uint MaxSentInvitations { get { return Get<uint>(2); } set { Set(2, value); } }
+      public Builder SetMaxSentInvitations(uint value) { return Set(2, value); }
+      public Builder ClearMaxSentInvitations() { return Clear(2); }
+      public Builder AddFriends(global::pritelor.protocol.friends.Friend value) { return Add(3, value); }
+      public Builder ClearFriends() { return Clear(3); }
+      public Builder AddSentInvitations(global::pritelor.protocol.invitation.Invitation value) { return Add(4, value); }
+      public Builder ClearSentInvitations() { return Clear(4); }
+      public Builder AddReceivedInvitations(global::pritelor.protocol.invitation.Invitation value) { return Add(5, value); }
+      public Builder ClearReceivedInvitations() { return Clear(5); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class UnsubscribeToFriendsRequest : pb::GeneratedMessage<UnsubscribeToFriendsRequest, UnsubscribeToFriendsRequest.Builder> {
+    public static UnsubscribeToFriendsRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_UnsubscribeToFriendsRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<UnsubscribeToFriendsRequest, UnsubscribeToFriendsRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_UnsubscribeToFriendsRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(UnsubscribeToFriendsRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasObjectId { get { return Has(1); } }
+    public ulong ObjectId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<UnsubscribeToFriendsRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public ulong ObjectId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetObjectId(ulong value) { return Set(1, value); }
+      public Builder ClearObjectId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GenericFriendRequest : pb::GeneratedMessage<GenericFriendRequest, GenericFriendRequest.Builder> {
+    public static GenericFriendRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_GenericFriendRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GenericFriendRequest, GenericFriendRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_GenericFriendRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GenericFriendRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GenericFriendRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GenericFriendResponse : pb::GeneratedMessage<GenericFriendResponse, GenericFriendResponse.Builder> {
+    public static GenericFriendResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_GenericFriendResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GenericFriendResponse, GenericFriendResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_GenericFriendResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GenericFriendResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasTargetFriend { get { return Has(0); } }
+    public global::pritelor.protocol.friends.Friend TargetFriend { get { return Get<global::pritelor.protocol.friends.Friend>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GenericFriendResponse, Builder> {
+      public global::pritelor.protocol.friends.Friend TargetFriend { get { return Get<global::pritelor.protocol.friends.Friend>(0); } set { Set(0, value); } }
+      public Builder SetTargetFriend(global::pritelor.protocol.friends.Friend value) { return Set(0, value); }
+      public Builder ClearTargetFriend() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ViewFriendsRequest : pb::GeneratedMessage<ViewFriendsRequest, ViewFriendsRequest.Builder> {
+    public static ViewFriendsRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_ViewFriendsRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ViewFriendsRequest, ViewFriendsRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_ViewFriendsRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ViewFriendsRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasFilter { get { return Has(2); } }
+    public global::pritelor.protocol.attribute.AttributeFilter Filter { get { return Get<global::pritelor.protocol.attribute.AttributeFilter>(2); } }
+    public bool HasStartIndex { get { return Has(3); } }
+    public uint StartIndex { get { return Get<uint>(3); } }
+    public bool HasMaxResults { get { return Has(4); } }
+    public uint MaxResults { get { return Get<uint>(4); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ViewFriendsRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+      public global::pritelor.protocol.attribute.AttributeFilter Filter { get { return Get<global::pritelor.protocol.attribute.AttributeFilter>(2); } set { Set(2, value); } }
+      public Builder SetFilter(global::pritelor.protocol.attribute.AttributeFilter value) { return Set(2, value); }
+      public Builder ClearFilter() { return Clear(2); }
+      public uint StartIndex { get { return Get<uint>(3); } set { Set(3, value); } }
+      public Builder SetStartIndex(uint value) { return Set(3, value); }
+      public Builder ClearStartIndex() { return Clear(3); }
+      public uint MaxResults { get { return Get<uint>(4); } set { Set(4, value); } }
+      public Builder SetMaxResults(uint value) { return Set(4, value); }
+      public Builder ClearMaxResults() { return Clear(4); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ViewFriendsResponse : pb::GeneratedMessage<ViewFriendsResponse, ViewFriendsResponse.Builder> {
+    public static ViewFriendsResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_ViewFriendsResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ViewFriendsResponse, ViewFriendsResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_ViewFriendsResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ViewFriendsResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.friends.Friend> FriendsList { get { return List<global::pritelor.protocol.friends.Friend>(0); } }
+    public int FriendsCount { get { return FriendsList.Count; } }
+    public bool HasTotalResults { get { return Has(1); } }
+    public uint TotalResults { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ViewFriendsResponse, Builder> {
+      public Builder AddFriends(global::pritelor.protocol.friends.Friend value) { return Add(0, value); }
+      public Builder ClearFriends() { return Clear(0); }
+      public uint TotalResults { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetTotalResults(uint value) { return Set(1, value); }
+      public Builder ClearTotalResults() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class UpdateFriendStateRequest : pb::GeneratedMessage<UpdateFriendStateRequest, UpdateFriendStateRequest.Builder> {
+    public static UpdateFriendStateRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_UpdateFriendStateRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<UpdateFriendStateRequest, UpdateFriendStateRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_UpdateFriendStateRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(UpdateFriendStateRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasTargetId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(2); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<UpdateFriendStateRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearTargetId() { return Clear(1); }
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(2, value); }
+      public Builder ClearAttribute() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class UpdateFriendStateResponse : pb::GeneratedMessage<UpdateFriendStateResponse, UpdateFriendStateResponse.Builder> {
+    public static UpdateFriendStateResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_UpdateFriendStateResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<UpdateFriendStateResponse, UpdateFriendStateResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_UpdateFriendStateResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(UpdateFriendStateResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasTargetId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(1); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<UpdateFriendStateResponse, Builder> {
+      public global::pritelor.protocol.EntityId TargetId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetTargetId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearTargetId() { return Clear(0); }
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(1, value); }
+      public Builder ClearAttribute() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class FriendNotification : pb::GeneratedMessage<FriendNotification, FriendNotification.Builder> {
+    public static FriendNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_FriendNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<FriendNotification, FriendNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_FriendNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(FriendNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasTarget { get { return Has(0); } }
+    public global::pritelor.protocol.friends.Friend Target { get { return Get<global::pritelor.protocol.friends.Friend>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<FriendNotification, Builder> {
+      public global::pritelor.protocol.friends.Friend Target { get { return Get<global::pritelor.protocol.friends.Friend>(0); } set { Set(0, value); } }
+      public Builder SetTarget(global::pritelor.protocol.friends.Friend value) { return Set(0, value); }
+      public Builder ClearTarget() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class InvitationAddedNotification : pb::GeneratedMessage<InvitationAddedNotification, InvitationAddedNotification.Builder> {
+    public static InvitationAddedNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_InvitationAddedNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<InvitationAddedNotification, InvitationAddedNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_InvitationAddedNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(InvitationAddedNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasInvitation { get { return Has(0); } }
+    public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<InvitationAddedNotification, Builder> {
+      public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } set { Set(0, value); } }
+      public Builder SetInvitation(global::pritelor.protocol.invitation.Invitation value) { return Set(0, value); }
+      public Builder ClearInvitation() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class InvitationRemovedNotification : pb::GeneratedMessage<InvitationRemovedNotification, InvitationRemovedNotification.Builder> {
+    public static InvitationRemovedNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_InvitationRemovedNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<InvitationRemovedNotification, InvitationRemovedNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.friends.Friends.internal__static_pritelor_protocol_friends_InvitationRemovedNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(InvitationRemovedNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasInvitation { get { return Has(0); } }
+    public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } }
+    public bool HasReason { get { return Has(1); } }
+    public uint Reason { get { return Get<uint>(1); } }
+    public bool HasAddedFriend { get { return Has(2); } }
+    public global::pritelor.protocol.friends.Friend AddedFriend { get { return Get<global::pritelor.protocol.friends.Friend>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<InvitationRemovedNotification, Builder> {
+      public global::pritelor.protocol.invitation.Invitation Invitation { get { return Get<global::pritelor.protocol.invitation.Invitation>(0); } set { Set(0, value); } }
+      public Builder SetInvitation(global::pritelor.protocol.invitation.Invitation value) { return Set(0, value); }
+      public Builder ClearInvitation() { return Clear(0); }
+      public uint Reason { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetReason(uint value) { return Set(1, value); }
+      public Builder ClearReason() { return Clear(1); }
+      public global::pritelor.protocol.friends.Friend AddedFriend { get { return Get<global::pritelor.protocol.friends.Friend>(2); } set { Set(2, value); } }
+      public Builder SetAddedFriend(global::pritelor.protocol.friends.Friend value) { return Set(2, value); }
+      public Builder ClearAddedFriend() { return Clear(2); }
+    }
+  }
+}

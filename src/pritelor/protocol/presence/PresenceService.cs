@@ -36,15 +36,15 @@ namespace pritelor.protocol.presence {
           // The request cast throws if the caller passes a message of another type; the callback
           // is narrowed so the handler gets a typed NoData.
           Subscribe(controller, (global::pritelor.protocol.presence.SubscribeRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.presence.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           return;
         case 1:
           Unsubscribe(controller, (global::pritelor.protocol.presence.UnsubscribeRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.presence.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           return;
         case 2:
           Update(controller, (global::pritelor.protocol.presence.UpdateRequest) request,
-            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.presence.NoData>(done));
+            pb::RpcUtil.SpecializeCallback<global::pritelor.protocol.NoData>(done));
           return;
         case 3:
           Query(controller, (global::pritelor.protocol.presence.QueryRequest) request,
@@ -85,11 +85,11 @@ namespace pritelor.protocol.presence {
       // Subscribe, Unsubscribe and Update all answer with NoData; only Query returns data.
       switch(method.Index) {
         case 0:
-          return global::pritelor.protocol.presence.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 1:
-          return global::pritelor.protocol.presence.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 2:
-          return global::pritelor.protocol.presence.NoData.DefaultInstance;
+          return global::pritelor.protocol.NoData.DefaultInstance;
         case 3:
           return global::pritelor.protocol.presence.QueryResponse.DefaultInstance;
         default:
@@ -120,30 +120,30 @@ namespace pritelor.protocol.presence {
       }
       
       public override void Subscribe(pb::IRpcController controller,
-          global::pritelor.protocol.presence.SubscribeRequest request, global::System.Action<global::pritelor.protocol.presence.NoData> done) {
+          global::pritelor.protocol.presence.SubscribeRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
         // NoData.DefaultInstance is the response prototype the channel uses to build the reply;
         // the generalized callback turns the untyped reply back into NoData, falling back to the
         // default instance.
         channel.CallMethod(global::pritelor.protocol.presence.PresenceService.Descriptor.Methods[0],
-          controller, request, global::pritelor.protocol.presence.NoData.DefaultInstance,
-          pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.presence.NoData, global::pritelor.protocol.presence.NoData.Builder>(
-            done, global::pritelor.protocol.presence.NoData.DefaultInstance));
+          controller, request, global::pritelor.protocol.NoData.DefaultInstance,
+          pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(
+            done, global::pritelor.protocol.NoData.DefaultInstance));
       }
       
       public override void Unsubscribe(pb::IRpcController controller,
-          global::pritelor.protocol.presence.UnsubscribeRequest request, global::System.Action<global::pritelor.protocol.presence.NoData> done) {
+          global::pritelor.protocol.presence.UnsubscribeRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
         channel.CallMethod(global::pritelor.protocol.presence.PresenceService.Descriptor.Methods[1],
-          controller, request, global::pritelor.protocol.presence.NoData.DefaultInstance,
-          pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.presence.NoData, global::pritelor.protocol.presence.NoData.Builder>(
-            done, global::pritelor.protocol.presence.NoData.DefaultInstance));
+          controller, request, global::pritelor.protocol.NoData.DefaultInstance,
+          pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(
+            done, global::pritelor.protocol.NoData.DefaultInstance));
       }
       
       public override void Update(pb::IRpcController controller,
-          global::pritelor.protocol.presence.UpdateRequest request, global::System.Action<global::pritelor.protocol.presence.NoData> done) {
+          global::pritelor.protocol.presence.UpdateRequest request, global::System.Action<global::pritelor.protocol.NoData> done) {
         channel.CallMethod(global::pritelor.protocol.presence.PresenceService.Descriptor.Methods[2],
-          controller, request, global::pritelor.protocol.presence.NoData.DefaultInstance,
-          pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.presence.NoData, global::pritelor.protocol.presence.NoData.Builder>(
-            done, global::pritelor.protocol.presence.NoData.DefaultInstance));
+          controller, request, global::pritelor.protocol.NoData.DefaultInstance,
+          pb::RpcUtil.GeneralizeCallback<global::pritelor.protocol.NoData, global::pritelor.protocol.NoData.Builder>(
+            done, global::pritelor.protocol.NoData.DefaultInstance));
       }
       
       public override void Query(pb::IRpcController controller,
@@ -162,11 +162,11 @@ namespace pritelor.protocol.presence {
     /// Implementations report completion by invoking done, which may happen after this method
     /// returns.
     /// </summary>
-    public abstract void Subscribe(pb::IRpcController controller, global::pritelor.protocol.presence.SubscribeRequest request, global::System.Action<global::pritelor.protocol.presence.NoData> done);
+    public abstract void Subscribe(pb::IRpcController controller, global::pritelor.protocol.presence.SubscribeRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
     
-    public abstract void Unsubscribe(pb::IRpcController controller, global::pritelor.protocol.presence.UnsubscribeRequest request, global::System.Action<global::pritelor.protocol.presence.NoData> done);
+    public abstract void Unsubscribe(pb::IRpcController controller, global::pritelor.protocol.presence.UnsubscribeRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
     
-    public abstract void Update(pb::IRpcController controller, global::pritelor.protocol.presence.UpdateRequest request, global::System.Action<global::pritelor.protocol.presence.NoData> done);
+    public abstract void Update(pb::IRpcController controller, global::pritelor.protocol.presence.UpdateRequest request, global::System.Action<global::pritelor.protocol.NoData> done);
     
     public abstract void Query(pb::IRpcController controller, global::pritelor.protocol.presence.QueryRequest request, global::System.Action<global::pritelor.protocol.presence.QueryResponse> done);
   }

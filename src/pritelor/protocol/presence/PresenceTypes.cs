@@ -99,3 +99,114 @@ namespace pritelor.protocol.presence {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol.presence {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class FieldKey : pb::GeneratedMessage<FieldKey, FieldKey.Builder> {
+    public static FieldKey DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_FieldKey__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<FieldKey, FieldKey.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_FieldKey__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(FieldKey prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasProgram { get { return Has(0); } }
+    public uint Program { get { return Get<uint>(0); } }
+    public bool HasGroup { get { return Has(1); } }
+    public uint Group { get { return Get<uint>(1); } }
+    public bool HasField { get { return Has(2); } }
+    public uint Field { get { return Get<uint>(2); } }
+    public bool HasIndex { get { return Has(3); } }
+    public ulong Index { get { return Get<ulong>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<FieldKey, Builder> {
+      public uint Program { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetProgram(uint value) { return Set(0, value); }
+      public Builder ClearProgram() { return Clear(0); }
+      public uint Group { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetGroup(uint value) { return Set(1, value); }
+      public Builder ClearGroup() { return Clear(1); }
+      public uint Field { get { return Get<uint>(2); } set { Set(2, value); } }
+      public Builder SetField(uint value) { return Set(2, value); }
+      public Builder ClearField() { return Clear(2); }
+      public ulong Index { get { return Get<ulong>(3); } set { Set(3, value); } }
+      public Builder SetIndex(ulong value) { return Set(3, value); }
+      public Builder ClearIndex() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Field : pb::GeneratedMessage<Field, Field.Builder> {
+    public static Field DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_Field__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Field, Field.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_Field__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Field prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasKey { get { return Has(0); } }
+    public global::pritelor.protocol.presence.FieldKey Key { get { return Get<global::pritelor.protocol.presence.FieldKey>(0); } }
+    public bool HasValue { get { return Has(1); } }
+    public global::pritelor.protocol.attribute.Variant Value { get { return Get<global::pritelor.protocol.attribute.Variant>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Field, Builder> {
+      public global::pritelor.protocol.presence.FieldKey Key { get { return Get<global::pritelor.protocol.presence.FieldKey>(0); } set { Set(0, value); } }
+      public Builder SetKey(global::pritelor.protocol.presence.FieldKey value) { return Set(0, value); }
+      public Builder ClearKey() { return Clear(0); }
+      public global::pritelor.protocol.attribute.Variant Value { get { return Get<global::pritelor.protocol.attribute.Variant>(1); } set { Set(1, value); } }
+      public Builder SetValue(global::pritelor.protocol.attribute.Variant value) { return Set(1, value); }
+      public Builder ClearValue() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class FieldOperation : pb::GeneratedMessage<FieldOperation, FieldOperation.Builder> {
+    public static FieldOperation DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_FieldOperation__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<FieldOperation, FieldOperation.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_FieldOperation__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(FieldOperation prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public static class Types {
+      public enum OperationType { SET = 0, CLEAR = 1, }
+    }
+    public bool HasField { get { return Has(0); } }
+    public global::pritelor.protocol.presence.Field Field { get { return Get<global::pritelor.protocol.presence.Field>(0); } }
+    public bool HasOperation { get { return Has(1); } }
+    public global::pritelor.protocol.presence.FieldOperation.Types.OperationType Operation { get { return Get<global::pritelor.protocol.presence.FieldOperation.Types.OperationType>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<FieldOperation, Builder> {
+      public global::pritelor.protocol.presence.Field Field { get { return Get<global::pritelor.protocol.presence.Field>(0); } set { Set(0, value); } }
+      public Builder SetField(global::pritelor.protocol.presence.Field value) { return Set(0, value); }
+      public Builder ClearField() { return Clear(0); }
+      public global::pritelor.protocol.presence.FieldOperation.Types.OperationType Operation { get { return Get<global::pritelor.protocol.presence.FieldOperation.Types.OperationType>(1); } set { Set(1, value); } }
+      public Builder SetOperation(global::pritelor.protocol.presence.FieldOperation.Types.OperationType value) { return Set(1, value); }
+      public Builder ClearOperation() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ChannelState : pb::GeneratedMessage<ChannelState, ChannelState.Builder> {
+    public static pb::GeneratedExtensionBase<global::pritelor.protocol.presence.ChannelState> Presence;
+    static ChannelState() { object.ReferenceEquals(global::pritelor.protocol.presence.PresenceTypes.Descriptor, null); }
+    public static ChannelState DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_ChannelState__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ChannelState, ChannelState.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.presence.PresenceTypes.internal__static_pritelor_protocol_presence_ChannelState__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ChannelState prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasEntityId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId EntityId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public scg::IList<global::pritelor.protocol.presence.FieldOperation> FieldOperationList { get { return List<global::pritelor.protocol.presence.FieldOperation>(1); } }
+    public int FieldOperationCount { get { return FieldOperationList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ChannelState, Builder> {
+      public global::pritelor.protocol.EntityId EntityId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetEntityId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearEntityId() { return Clear(0); }
+      public Builder AddFieldOperation(global::pritelor.protocol.presence.FieldOperation value) { return Add(1, value); }
+      public Builder ClearFieldOperation() { return Clear(1); }
+    }
+  }
+}
