@@ -79,6 +79,7 @@ namespace Google.ProtocolBuffers {
     public static int ComputeUInt32Size(int fieldNumber, uint value) { return G.CodedOutputStream.ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeUInt32Size(value); }
     public static int ComputeUInt64Size(int fieldNumber, ulong value) { return G.CodedOutputStream.ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeUInt64Size(value); }
     public static int ComputeStringSize(int fieldNumber, string value) { return G.CodedOutputStream.ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeStringSize(value); }
+    public static int ComputeUInt64SizeNoTag(ulong value) { return G.CodedOutputStream.ComputeUInt64Size(value); }
     public static int ComputeEnumSize(int fieldNumber, int value) { return G.CodedOutputStream.ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeEnumSize(value); }
     public static int ComputeMessageSize(int fieldNumber, IMessage value) {
       return G.CodedOutputStream.ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeLengthSize(value.SerializedSize) + value.SerializedSize;

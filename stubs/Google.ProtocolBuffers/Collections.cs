@@ -15,6 +15,10 @@ namespace Google.ProtocolBuffers.Collections {
       readOnly = true;
     }
 
+    public void Add(scg::IEnumerable<T> collection) {
+      foreach (T item in collection) Add(item);
+    }
+
     protected override void InsertItem(int index, T item) { CheckMutable(); base.InsertItem(index, item); }
     protected override void SetItem(int index, T item) { CheckMutable(); base.SetItem(index, item); }
     protected override void RemoveItem(int index) { CheckMutable(); base.RemoveItem(index); }

@@ -70,6 +70,11 @@ namespace Protocol.Tests {
       Assert.False(read.HasLabel);
       Assert.Equal(80u, read.Epoch);
       Assert.Equal(address, Address.CreateBuilder().MergeFrom(read.ToByteArray()).Build());
+
+      // An enum number that the enum lacks leaves the field unset and is written back as it came.
+      AttributeFilter filter = AttributeFilter.CreateBuilder().MergeFrom(new byte[] { 0x08, 9 }).BuildPartial();
+      Assert.False(filter.HasOp);
+      Assert.Equal(new byte[] { 0x08, 9 }, filter.ToByteArray());
     }
   }
 }

@@ -548,3 +548,855 @@ namespace pritelor.protocol.exchange {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol.exchange {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class CreateOrderBookRequest : pb::GeneratedMessage<CreateOrderBookRequest, CreateOrderBookRequest.Builder> {
+    public static CreateOrderBookRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_CreateOrderBookRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<CreateOrderBookRequest, CreateOrderBookRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_CreateOrderBookRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(CreateOrderBookRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOrderBook { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<CreateOrderBookRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(1); } set { Set(1, value); } }
+      public Builder SetOrderBook(global::pritelor.protocol.exchange.OrderBook value) { return Set(1, value); }
+      public Builder ClearOrderBook() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class CreateOrderBookResponse : pb::GeneratedMessage<CreateOrderBookResponse, CreateOrderBookResponse.Builder> {
+    public static CreateOrderBookResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_CreateOrderBookResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<CreateOrderBookResponse, CreateOrderBookResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_CreateOrderBookResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(CreateOrderBookResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOrderBookId { get { return Has(0); } }
+    public ulong OrderBookId { get { return Get<ulong>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<CreateOrderBookResponse, Builder> {
+      public ulong OrderBookId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(0, value); }
+      public Builder ClearOrderBookId() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlaceOfferOnOrderBookRequest : pb::GeneratedMessage<PlaceOfferOnOrderBookRequest, PlaceOfferOnOrderBookRequest.Builder> {
+    public static PlaceOfferOnOrderBookRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceOfferOnOrderBookRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlaceOfferOnOrderBookRequest, PlaceOfferOnOrderBookRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceOfferOnOrderBookRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlaceOfferOnOrderBookRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOfferCreation { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.OfferCreation OfferCreation { get { return Get<global::pritelor.protocol.exchange.OfferCreation>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlaceOfferOnOrderBookRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.OfferCreation OfferCreation { get { return Get<global::pritelor.protocol.exchange.OfferCreation>(1); } set { Set(1, value); } }
+      public Builder SetOfferCreation(global::pritelor.protocol.exchange.OfferCreation value) { return Set(1, value); }
+      public Builder ClearOfferCreation() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlaceOfferOnOrderBookResponse : pb::GeneratedMessage<PlaceOfferOnOrderBookResponse, PlaceOfferOnOrderBookResponse.Builder> {
+    public static PlaceOfferOnOrderBookResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceOfferOnOrderBookResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlaceOfferOnOrderBookResponse, PlaceOfferOnOrderBookResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceOfferOnOrderBookResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlaceOfferOnOrderBookResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOrderBookId { get { return Has(0); } }
+    public ulong OrderBookId { get { return Get<ulong>(0); } }
+    public bool HasOfferId { get { return Has(1); } }
+    public ulong OfferId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlaceOfferOnOrderBookResponse, Builder> {
+      public ulong OrderBookId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(0, value); }
+      public Builder ClearOrderBookId() { return Clear(0); }
+      public ulong OfferId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetOfferId(ulong value) { return Set(1, value); }
+      public Builder ClearOfferId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlaceOfferCreateOrderBookIfNeededRequest : pb::GeneratedMessage<PlaceOfferCreateOrderBookIfNeededRequest, PlaceOfferCreateOrderBookIfNeededRequest.Builder> {
+    public static PlaceOfferCreateOrderBookIfNeededRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceOfferCreateOrderBookIfNeededRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlaceOfferCreateOrderBookIfNeededRequest, PlaceOfferCreateOrderBookIfNeededRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceOfferCreateOrderBookIfNeededRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlaceOfferCreateOrderBookIfNeededRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOrderBook { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(1); } }
+    public bool HasOfferCreation { get { return Has(2); } }
+    public global::pritelor.protocol.exchange.OfferCreation OfferCreation { get { return Get<global::pritelor.protocol.exchange.OfferCreation>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlaceOfferCreateOrderBookIfNeededRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(1); } set { Set(1, value); } }
+      public Builder SetOrderBook(global::pritelor.protocol.exchange.OrderBook value) { return Set(1, value); }
+      public Builder ClearOrderBook() { return Clear(1); }
+      public global::pritelor.protocol.exchange.OfferCreation OfferCreation { get { return Get<global::pritelor.protocol.exchange.OfferCreation>(2); } set { Set(2, value); } }
+      public Builder SetOfferCreation(global::pritelor.protocol.exchange.OfferCreation value) { return Set(2, value); }
+      public Builder ClearOfferCreation() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlaceOfferCreateOrderBookIfNeededResponse : pb::GeneratedMessage<PlaceOfferCreateOrderBookIfNeededResponse, PlaceOfferCreateOrderBookIfNeededResponse.Builder> {
+    public static PlaceOfferCreateOrderBookIfNeededResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceOfferCreateOrderBookIfNeededResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlaceOfferCreateOrderBookIfNeededResponse, PlaceOfferCreateOrderBookIfNeededResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceOfferCreateOrderBookIfNeededResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlaceOfferCreateOrderBookIfNeededResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOrderBookId { get { return Has(0); } }
+    public ulong OrderBookId { get { return Get<ulong>(0); } }
+    public bool HasOfferId { get { return Has(1); } }
+    public ulong OfferId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlaceOfferCreateOrderBookIfNeededResponse, Builder> {
+      public ulong OrderBookId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(0, value); }
+      public Builder ClearOrderBookId() { return Clear(0); }
+      public ulong OfferId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetOfferId(ulong value) { return Set(1, value); }
+      public Builder ClearOfferId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlaceBidOnOrderBookRequest : pb::GeneratedMessage<PlaceBidOnOrderBookRequest, PlaceBidOnOrderBookRequest.Builder> {
+    public static PlaceBidOnOrderBookRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceBidOnOrderBookRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlaceBidOnOrderBookRequest, PlaceBidOnOrderBookRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceBidOnOrderBookRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlaceBidOnOrderBookRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasBidCreation { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.BidCreation BidCreation { get { return Get<global::pritelor.protocol.exchange.BidCreation>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlaceBidOnOrderBookRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.BidCreation BidCreation { get { return Get<global::pritelor.protocol.exchange.BidCreation>(1); } set { Set(1, value); } }
+      public Builder SetBidCreation(global::pritelor.protocol.exchange.BidCreation value) { return Set(1, value); }
+      public Builder ClearBidCreation() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlaceBidOnOrderBookResponse : pb::GeneratedMessage<PlaceBidOnOrderBookResponse, PlaceBidOnOrderBookResponse.Builder> {
+    public static PlaceBidOnOrderBookResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceBidOnOrderBookResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlaceBidOnOrderBookResponse, PlaceBidOnOrderBookResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceBidOnOrderBookResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlaceBidOnOrderBookResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOrderBookId { get { return Has(0); } }
+    public ulong OrderBookId { get { return Get<ulong>(0); } }
+    public bool HasBidId { get { return Has(1); } }
+    public ulong BidId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlaceBidOnOrderBookResponse, Builder> {
+      public ulong OrderBookId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(0, value); }
+      public Builder ClearOrderBookId() { return Clear(0); }
+      public ulong BidId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetBidId(ulong value) { return Set(1, value); }
+      public Builder ClearBidId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlaceBidCreateOrderBookIfNeededRequest : pb::GeneratedMessage<PlaceBidCreateOrderBookIfNeededRequest, PlaceBidCreateOrderBookIfNeededRequest.Builder> {
+    public static PlaceBidCreateOrderBookIfNeededRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceBidCreateOrderBookIfNeededRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlaceBidCreateOrderBookIfNeededRequest, PlaceBidCreateOrderBookIfNeededRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceBidCreateOrderBookIfNeededRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlaceBidCreateOrderBookIfNeededRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOrderBook { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(1); } }
+    public bool HasBidCreation { get { return Has(2); } }
+    public global::pritelor.protocol.exchange.BidCreation BidCreation { get { return Get<global::pritelor.protocol.exchange.BidCreation>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlaceBidCreateOrderBookIfNeededRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(1); } set { Set(1, value); } }
+      public Builder SetOrderBook(global::pritelor.protocol.exchange.OrderBook value) { return Set(1, value); }
+      public Builder ClearOrderBook() { return Clear(1); }
+      public global::pritelor.protocol.exchange.BidCreation BidCreation { get { return Get<global::pritelor.protocol.exchange.BidCreation>(2); } set { Set(2, value); } }
+      public Builder SetBidCreation(global::pritelor.protocol.exchange.BidCreation value) { return Set(2, value); }
+      public Builder ClearBidCreation() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlaceBidCreateOrderBookIfNeededResponse : pb::GeneratedMessage<PlaceBidCreateOrderBookIfNeededResponse, PlaceBidCreateOrderBookIfNeededResponse.Builder> {
+    public static PlaceBidCreateOrderBookIfNeededResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceBidCreateOrderBookIfNeededResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlaceBidCreateOrderBookIfNeededResponse, PlaceBidCreateOrderBookIfNeededResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_PlaceBidCreateOrderBookIfNeededResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlaceBidCreateOrderBookIfNeededResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOrderBookId { get { return Has(0); } }
+    public ulong OrderBookId { get { return Get<ulong>(0); } }
+    public bool HasBidId { get { return Has(1); } }
+    public ulong BidId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlaceBidCreateOrderBookIfNeededResponse, Builder> {
+      public ulong OrderBookId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(0, value); }
+      public Builder ClearOrderBookId() { return Clear(0); }
+      public ulong BidId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetBidId(ulong value) { return Set(1, value); }
+      public Builder ClearBidId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryOffersByOrderBookRequest : pb::GeneratedMessage<QueryOffersByOrderBookRequest, QueryOffersByOrderBookRequest.Builder> {
+    public static QueryOffersByOrderBookRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOffersByOrderBookRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryOffersByOrderBookRequest, QueryOffersByOrderBookRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOffersByOrderBookRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryOffersByOrderBookRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasFilter { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.QueryFilterByOrderId Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByOrderId>(1); } }
+    public bool HasStatus { get { return Has(2); } }
+    public int Status { get { return Get<int>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryOffersByOrderBookRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.QueryFilterByOrderId Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByOrderId>(1); } set { Set(1, value); } }
+      public Builder SetFilter(global::pritelor.protocol.exchange.QueryFilterByOrderId value) { return Set(1, value); }
+      public Builder ClearFilter() { return Clear(1); }
+      public int Status { get { return Get<int>(2); } set { Set(2, value); } }
+      public Builder SetStatus(int value) { return Set(2, value); }
+      public Builder ClearStatus() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryOffersByOrderBookResponse : pb::GeneratedMessage<QueryOffersByOrderBookResponse, QueryOffersByOrderBookResponse.Builder> {
+    public static QueryOffersByOrderBookResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOffersByOrderBookResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryOffersByOrderBookResponse, QueryOffersByOrderBookResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOffersByOrderBookResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryOffersByOrderBookResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.OfferExtended> OffersList { get { return List<global::pritelor.protocol.exchange.OfferExtended>(0); } }
+    public int OffersCount { get { return OffersList.Count; } }
+    public bool HasTotalCount { get { return Has(1); } }
+    public uint TotalCount { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryOffersByOrderBookResponse, Builder> {
+      public Builder AddOffers(global::pritelor.protocol.exchange.OfferExtended value) { return Add(0, value); }
+      public Builder ClearOffers() { return Clear(0); }
+      public uint TotalCount { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetTotalCount(uint value) { return Set(1, value); }
+      public Builder ClearTotalCount() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryBidsByOrderBookRequest : pb::GeneratedMessage<QueryBidsByOrderBookRequest, QueryBidsByOrderBookRequest.Builder> {
+    public static QueryBidsByOrderBookRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryBidsByOrderBookRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryBidsByOrderBookRequest, QueryBidsByOrderBookRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryBidsByOrderBookRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryBidsByOrderBookRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasFilter { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.QueryFilterByOrderId Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByOrderId>(1); } }
+    public bool HasStatus { get { return Has(2); } }
+    public int Status { get { return Get<int>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryBidsByOrderBookRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.QueryFilterByOrderId Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByOrderId>(1); } set { Set(1, value); } }
+      public Builder SetFilter(global::pritelor.protocol.exchange.QueryFilterByOrderId value) { return Set(1, value); }
+      public Builder ClearFilter() { return Clear(1); }
+      public int Status { get { return Get<int>(2); } set { Set(2, value); } }
+      public Builder SetStatus(int value) { return Set(2, value); }
+      public Builder ClearStatus() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryBidsByOrderBookResponse : pb::GeneratedMessage<QueryBidsByOrderBookResponse, QueryBidsByOrderBookResponse.Builder> {
+    public static QueryBidsByOrderBookResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryBidsByOrderBookResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryBidsByOrderBookResponse, QueryBidsByOrderBookResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryBidsByOrderBookResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryBidsByOrderBookResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.BidExtended> BidsList { get { return List<global::pritelor.protocol.exchange.BidExtended>(0); } }
+    public int BidsCount { get { return BidsList.Count; } }
+    public bool HasTotalCount { get { return Has(1); } }
+    public uint TotalCount { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryBidsByOrderBookResponse, Builder> {
+      public Builder AddBids(global::pritelor.protocol.exchange.BidExtended value) { return Add(0, value); }
+      public Builder ClearBids() { return Clear(0); }
+      public uint TotalCount { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetTotalCount(uint value) { return Set(1, value); }
+      public Builder ClearTotalCount() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryOffersByAccountForItemRequest : pb::GeneratedMessage<QueryOffersByAccountForItemRequest, QueryOffersByAccountForItemRequest.Builder> {
+    public static QueryOffersByAccountForItemRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOffersByAccountForItemRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryOffersByAccountForItemRequest, QueryOffersByAccountForItemRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOffersByAccountForItemRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryOffersByAccountForItemRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAccountForItem { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.BlobFrom AccountForItem { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(0); } }
+    public bool HasFilter { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.QueryFilterByCreatedTime Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByCreatedTime>(1); } }
+    public bool HasPritelorAccount { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryOffersByAccountForItemRequest, Builder> {
+      public global::pritelor.protocol.exchange.BlobFrom AccountForItem { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(0); } set { Set(0, value); } }
+      public Builder SetAccountForItem(global::pritelor.protocol.exchange.BlobFrom value) { return Set(0, value); }
+      public Builder ClearAccountForItem() { return Clear(0); }
+      public global::pritelor.protocol.exchange.QueryFilterByCreatedTime Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByCreatedTime>(1); } set { Set(1, value); } }
+      public Builder SetFilter(global::pritelor.protocol.exchange.QueryFilterByCreatedTime value) { return Set(1, value); }
+      public Builder ClearFilter() { return Clear(1); }
+      public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetPritelorAccount(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearPritelorAccount() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryOffersByAccountForItemResponse : pb::GeneratedMessage<QueryOffersByAccountForItemResponse, QueryOffersByAccountForItemResponse.Builder> {
+    public static QueryOffersByAccountForItemResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOffersByAccountForItemResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryOffersByAccountForItemResponse, QueryOffersByAccountForItemResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOffersByAccountForItemResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryOffersByAccountForItemResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.OfferExtended> OffersList { get { return List<global::pritelor.protocol.exchange.OfferExtended>(0); } }
+    public int OffersCount { get { return OffersList.Count; } }
+    public bool HasTotalCount { get { return Has(1); } }
+    public uint TotalCount { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryOffersByAccountForItemResponse, Builder> {
+      public Builder AddOffers(global::pritelor.protocol.exchange.OfferExtended value) { return Add(0, value); }
+      public Builder ClearOffers() { return Clear(0); }
+      public uint TotalCount { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetTotalCount(uint value) { return Set(1, value); }
+      public Builder ClearTotalCount() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryBidsByAccountForItemRequest : pb::GeneratedMessage<QueryBidsByAccountForItemRequest, QueryBidsByAccountForItemRequest.Builder> {
+    public static QueryBidsByAccountForItemRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryBidsByAccountForItemRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryBidsByAccountForItemRequest, QueryBidsByAccountForItemRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryBidsByAccountForItemRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryBidsByAccountForItemRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAccountForItem { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.BlobFrom AccountForItem { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(0); } }
+    public bool HasFilter { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.QueryFilterByCreatedTime Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByCreatedTime>(1); } }
+    public bool HasPritelorAccount { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryBidsByAccountForItemRequest, Builder> {
+      public global::pritelor.protocol.exchange.BlobFrom AccountForItem { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(0); } set { Set(0, value); } }
+      public Builder SetAccountForItem(global::pritelor.protocol.exchange.BlobFrom value) { return Set(0, value); }
+      public Builder ClearAccountForItem() { return Clear(0); }
+      public global::pritelor.protocol.exchange.QueryFilterByCreatedTime Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByCreatedTime>(1); } set { Set(1, value); } }
+      public Builder SetFilter(global::pritelor.protocol.exchange.QueryFilterByCreatedTime value) { return Set(1, value); }
+      public Builder ClearFilter() { return Clear(1); }
+      public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetPritelorAccount(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearPritelorAccount() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryBidsByAccountForItemResponse : pb::GeneratedMessage<QueryBidsByAccountForItemResponse, QueryBidsByAccountForItemResponse.Builder> {
+    public static QueryBidsByAccountForItemResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryBidsByAccountForItemResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryBidsByAccountForItemResponse, QueryBidsByAccountForItemResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryBidsByAccountForItemResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryBidsByAccountForItemResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.BidExtended> BidsList { get { return List<global::pritelor.protocol.exchange.BidExtended>(0); } }
+    public int BidsCount { get { return BidsList.Count; } }
+    public bool HasTotalCount { get { return Has(1); } }
+    public uint TotalCount { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryBidsByAccountForItemResponse, Builder> {
+      public Builder AddBids(global::pritelor.protocol.exchange.BidExtended value) { return Add(0, value); }
+      public Builder ClearBids() { return Clear(0); }
+      public uint TotalCount { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetTotalCount(uint value) { return Set(1, value); }
+      public Builder ClearTotalCount() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryOrderBooksSummaryRequest : pb::GeneratedMessage<QueryOrderBooksSummaryRequest, QueryOrderBooksSummaryRequest.Builder> {
+    public static QueryOrderBooksSummaryRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOrderBooksSummaryRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryOrderBooksSummaryRequest, QueryOrderBooksSummaryRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOrderBooksSummaryRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryOrderBooksSummaryRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.OrderBookHandle> HandlesList { get { return List<global::pritelor.protocol.exchange.OrderBookHandle>(0); } }
+    public int HandlesCount { get { return HandlesList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryOrderBooksSummaryRequest, Builder> {
+      public Builder AddHandles(global::pritelor.protocol.exchange.OrderBookHandle value) { return Add(0, value); }
+      public Builder ClearHandles() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryOrderBooksSummaryResponse : pb::GeneratedMessage<QueryOrderBooksSummaryResponse, QueryOrderBooksSummaryResponse.Builder> {
+    public static QueryOrderBooksSummaryResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOrderBooksSummaryResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryOrderBooksSummaryResponse, QueryOrderBooksSummaryResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QueryOrderBooksSummaryResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryOrderBooksSummaryResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.OrderBookSummary> OrderBooksList { get { return List<global::pritelor.protocol.exchange.OrderBookSummary>(0); } }
+    public int OrderBooksCount { get { return OrderBooksList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryOrderBooksSummaryResponse, Builder> {
+      public Builder AddOrderBooks(global::pritelor.protocol.exchange.OrderBookSummary value) { return Add(0, value); }
+      public Builder ClearOrderBooks() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QuerySettlementsByOrderBookRequest : pb::GeneratedMessage<QuerySettlementsByOrderBookRequest, QuerySettlementsByOrderBookRequest.Builder> {
+    public static QuerySettlementsByOrderBookRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QuerySettlementsByOrderBookRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QuerySettlementsByOrderBookRequest, QuerySettlementsByOrderBookRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QuerySettlementsByOrderBookRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QuerySettlementsByOrderBookRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasFilter { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.QueryFilterByOrderId Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByOrderId>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QuerySettlementsByOrderBookRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.QueryFilterByOrderId Filter { get { return Get<global::pritelor.protocol.exchange.QueryFilterByOrderId>(1); } set { Set(1, value); } }
+      public Builder SetFilter(global::pritelor.protocol.exchange.QueryFilterByOrderId value) { return Set(1, value); }
+      public Builder ClearFilter() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QuerySettlementsByOrderBookResponse : pb::GeneratedMessage<QuerySettlementsByOrderBookResponse, QuerySettlementsByOrderBookResponse.Builder> {
+    public static QuerySettlementsByOrderBookResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QuerySettlementsByOrderBookResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QuerySettlementsByOrderBookResponse, QuerySettlementsByOrderBookResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_QuerySettlementsByOrderBookResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QuerySettlementsByOrderBookResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.Settlement> SettlementsList { get { return List<global::pritelor.protocol.exchange.Settlement>(0); } }
+    public int SettlementsCount { get { return SettlementsList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QuerySettlementsByOrderBookResponse, Builder> {
+      public Builder AddSettlements(global::pritelor.protocol.exchange.Settlement value) { return Add(0, value); }
+      public Builder ClearSettlements() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SubscribeOrderBookStatusChangeRequest : pb::GeneratedMessage<SubscribeOrderBookStatusChangeRequest, SubscribeOrderBookStatusChangeRequest.Builder> {
+    public static SubscribeOrderBookStatusChangeRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_SubscribeOrderBookStatusChangeRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SubscribeOrderBookStatusChangeRequest, SubscribeOrderBookStatusChangeRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_SubscribeOrderBookStatusChangeRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SubscribeOrderBookStatusChangeRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasObjectId { get { return Has(0); } }
+    public ulong ObjectId { get { return Get<ulong>(0); } }
+    public bool HasMinPartitionId { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.PartitionId MinPartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } }
+    public bool HasMaxPartitionId { get { return Has(2); } }
+    public global::pritelor.protocol.exchange.PartitionId MaxPartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(2); } }
+    public bool HasProgram { get { return Has(3); } }
+    public uint Program { get { return Get<uint>(3); } }
+    public bool HasStatus { get { return Has(4); } }
+    public int Status { get { return Get<int>(4); } }
+    public bool HasCurrency { get { return Has(5); } }
+    public string Currency { get { return Get<string>(5); } }
+    public bool HasSpecialist { get { return Has(6); } }
+    public int Specialist { get { return Get<int>(6); } }
+    public bool HasBootstrap { get { return Has(7); } }
+    public bool Bootstrap { get { return Get<bool>(7); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeOrderBookStatusChangeRequest, Builder> {
+      public ulong ObjectId { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetObjectId(ulong value) { return Set(0, value); }
+      public Builder ClearObjectId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.PartitionId MinPartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } set { Set(1, value); } }
+      public Builder SetMinPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(1, value); }
+      public Builder ClearMinPartitionId() { return Clear(1); }
+      public global::pritelor.protocol.exchange.PartitionId MaxPartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(2); } set { Set(2, value); } }
+      public Builder SetMaxPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(2, value); }
+      public Builder ClearMaxPartitionId() { return Clear(2); }
+      public uint Program { get { return Get<uint>(3); } set { Set(3, value); } }
+      public Builder SetProgram(uint value) { return Set(3, value); }
+      public Builder ClearProgram() { return Clear(3); }
+      public int Status { get { return Get<int>(4); } set { Set(4, value); } }
+      public Builder SetStatus(int value) { return Set(4, value); }
+      public Builder ClearStatus() { return Clear(4); }
+      public string Currency { get { return Get<string>(5); } set { Set(5, value); } }
+      public Builder SetCurrency(string value) { return Set(5, value); }
+      public Builder ClearCurrency() { return Clear(5); }
+      public int Specialist { get { return Get<int>(6); } set { Set(6, value); } }
+      public Builder SetSpecialist(int value) { return Set(6, value); }
+      public Builder ClearSpecialist() { return Clear(6); }
+      public bool Bootstrap { get { return Get<bool>(7); } set { Set(7, value); } }
+      public Builder SetBootstrap(bool value) { return Set(7, value); }
+      public Builder ClearBootstrap() { return Clear(7); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class UnsubscribeOrderBookStatusChangeRequest : pb::GeneratedMessage<UnsubscribeOrderBookStatusChangeRequest, UnsubscribeOrderBookStatusChangeRequest.Builder> {
+    public static UnsubscribeOrderBookStatusChangeRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_UnsubscribeOrderBookStatusChangeRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<UnsubscribeOrderBookStatusChangeRequest, UnsubscribeOrderBookStatusChangeRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_UnsubscribeOrderBookStatusChangeRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(UnsubscribeOrderBookStatusChangeRequest prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<UnsubscribeOrderBookStatusChangeRequest, Builder> {
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SubscribeOrderStatusChangeRequest : pb::GeneratedMessage<SubscribeOrderStatusChangeRequest, SubscribeOrderStatusChangeRequest.Builder> {
+    public static SubscribeOrderStatusChangeRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_SubscribeOrderStatusChangeRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SubscribeOrderStatusChangeRequest, SubscribeOrderStatusChangeRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_SubscribeOrderStatusChangeRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SubscribeOrderStatusChangeRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasObjectId { get { return Has(1); } }
+    public ulong ObjectId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SubscribeOrderStatusChangeRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public ulong ObjectId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetObjectId(ulong value) { return Set(1, value); }
+      public Builder ClearObjectId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class UnsubscribeOrderStatusChangeRequest : pb::GeneratedMessage<UnsubscribeOrderStatusChangeRequest, UnsubscribeOrderStatusChangeRequest.Builder> {
+    public static UnsubscribeOrderStatusChangeRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_UnsubscribeOrderStatusChangeRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<UnsubscribeOrderStatusChangeRequest, UnsubscribeOrderStatusChangeRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_UnsubscribeOrderStatusChangeRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(UnsubscribeOrderStatusChangeRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAgentId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasObjectId { get { return Has(1); } }
+    public ulong ObjectId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<UnsubscribeOrderStatusChangeRequest, Builder> {
+      public global::pritelor.protocol.EntityId AgentId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAgentId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearAgentId() { return Clear(0); }
+      public ulong ObjectId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetObjectId(ulong value) { return Set(1, value); }
+      public Builder ClearObjectId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ClaimRequest : pb::GeneratedMessage<ClaimRequest, ClaimRequest.Builder> {
+    public static ClaimRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_ClaimRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ClaimRequest, ClaimRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_ClaimRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ClaimRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOrderId { get { return Has(1); } }
+    public uint OrderId { get { return Get<uint>(1); } }
+    public bool HasPritelorAccount { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ClaimRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public uint OrderId { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetOrderId(uint value) { return Set(1, value); }
+      public Builder ClearOrderId() { return Clear(1); }
+      public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetPritelorAccount(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearPritelorAccount() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class CancelRequest : pb::GeneratedMessage<CancelRequest, CancelRequest.Builder> {
+    public static CancelRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_CancelRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<CancelRequest, CancelRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_CancelRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(CancelRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOrderId { get { return Has(1); } }
+    public uint OrderId { get { return Get<uint>(1); } }
+    public bool HasReason { get { return Has(2); } }
+    public uint Reason { get { return Get<uint>(2); } }
+    public bool HasPritelorAccount { get { return Has(3); } }
+    public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<CancelRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public uint OrderId { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetOrderId(uint value) { return Set(1, value); }
+      public Builder ClearOrderId() { return Clear(1); }
+      public uint Reason { get { return Get<uint>(2); } set { Set(2, value); } }
+      public Builder SetReason(uint value) { return Set(2, value); }
+      public Builder ClearReason() { return Clear(2); }
+      public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(3); } set { Set(3, value); } }
+      public Builder SetPritelorAccount(global::pritelor.protocol.EntityId value) { return Set(3, value); }
+      public Builder ClearPritelorAccount() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetConfigurationRequest : pb::GeneratedMessage<GetConfigurationRequest, GetConfigurationRequest.Builder> {
+    public static GetConfigurationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetConfigurationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetConfigurationRequest, GetConfigurationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetConfigurationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetConfigurationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasProgram { get { return Has(0); } }
+    public uint Program { get { return Get<uint>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetConfigurationRequest, Builder> {
+      public uint Program { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetProgram(uint value) { return Set(0, value); }
+      public Builder ClearProgram() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetConfigurationResponse : pb::GeneratedMessage<GetConfigurationResponse, GetConfigurationResponse.Builder> {
+    public static GetConfigurationResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetConfigurationResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetConfigurationResponse, GetConfigurationResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetConfigurationResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetConfigurationResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.SpecialistConfig> ConfigsList { get { return List<global::pritelor.protocol.exchange.SpecialistConfig>(0); } }
+    public int ConfigsCount { get { return ConfigsList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetConfigurationResponse, Builder> {
+      public Builder AddConfigs(global::pritelor.protocol.exchange.SpecialistConfig value) { return Add(0, value); }
+      public Builder ClearConfigs() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetOfferFeeEstimationRequest : pb::GeneratedMessage<GetOfferFeeEstimationRequest, GetOfferFeeEstimationRequest.Builder> {
+    public static GetOfferFeeEstimationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetOfferFeeEstimationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetOfferFeeEstimationRequest, GetOfferFeeEstimationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetOfferFeeEstimationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetOfferFeeEstimationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasData { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.FeeEstimationData Data { get { return Get<global::pritelor.protocol.exchange.FeeEstimationData>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetOfferFeeEstimationRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.FeeEstimationData Data { get { return Get<global::pritelor.protocol.exchange.FeeEstimationData>(1); } set { Set(1, value); } }
+      public Builder SetData(global::pritelor.protocol.exchange.FeeEstimationData value) { return Set(1, value); }
+      public Builder ClearData() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetBidFeeEstimationRequest : pb::GeneratedMessage<GetBidFeeEstimationRequest, GetBidFeeEstimationRequest.Builder> {
+    public static GetBidFeeEstimationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetBidFeeEstimationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetBidFeeEstimationRequest, GetBidFeeEstimationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetBidFeeEstimationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetBidFeeEstimationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasData { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.FeeEstimationData Data { get { return Get<global::pritelor.protocol.exchange.FeeEstimationData>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetBidFeeEstimationRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.FeeEstimationData Data { get { return Get<global::pritelor.protocol.exchange.FeeEstimationData>(1); } set { Set(1, value); } }
+      public Builder SetData(global::pritelor.protocol.exchange.FeeEstimationData value) { return Set(1, value); }
+      public Builder ClearData() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetFeeEstimationResponse : pb::GeneratedMessage<GetFeeEstimationResponse, GetFeeEstimationResponse.Builder> {
+    public static GetFeeEstimationResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetFeeEstimationResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetFeeEstimationResponse, GetFeeEstimationResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_GetFeeEstimationResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetFeeEstimationResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasFeeAmount { get { return Has(0); } }
+    public ulong FeeAmount { get { return Get<ulong>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetFeeEstimationResponse, Builder> {
+      public ulong FeeAmount { get { return Get<ulong>(0); } set { Set(0, value); } }
+      public Builder SetFeeAmount(ulong value) { return Set(0, value); }
+      public Builder ClearFeeAmount() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class OrderBookNotificationRequest : pb::GeneratedMessage<OrderBookNotificationRequest, OrderBookNotificationRequest.Builder> {
+    public static OrderBookNotificationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_OrderBookNotificationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<OrderBookNotificationRequest, OrderBookNotificationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_OrderBookNotificationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(OrderBookNotificationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange.OrderBookNotification> NotificationsList { get { return List<global::pritelor.protocol.exchange.OrderBookNotification>(0); } }
+    public int NotificationsCount { get { return NotificationsList.Count; } }
+    public bool HasBootStrapLast { get { return Has(1); } }
+    public bool BootStrapLast { get { return Get<bool>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<OrderBookNotificationRequest, Builder> {
+      public Builder AddNotifications(global::pritelor.protocol.exchange.OrderBookNotification value) { return Add(0, value); }
+      public Builder ClearNotifications() { return Clear(0); }
+      public bool BootStrapLast { get { return Get<bool>(1); } set { Set(1, value); } }
+      public Builder SetBootStrapLast(bool value) { return Set(1, value); }
+      public Builder ClearBootStrapLast() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class OfferNotificationRequest : pb::GeneratedMessage<OfferNotificationRequest, OfferNotificationRequest.Builder> {
+    public static OfferNotificationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_OfferNotificationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<OfferNotificationRequest, OfferNotificationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_OfferNotificationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(OfferNotificationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOffer { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.OfferExtended Offer { get { return Get<global::pritelor.protocol.exchange.OfferExtended>(0); } }
+    public bool HasEvent { get { return Has(1); } }
+    public uint Event { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<OfferNotificationRequest, Builder> {
+      public global::pritelor.protocol.exchange.OfferExtended Offer { get { return Get<global::pritelor.protocol.exchange.OfferExtended>(0); } set { Set(0, value); } }
+      public Builder SetOffer(global::pritelor.protocol.exchange.OfferExtended value) { return Set(0, value); }
+      public Builder ClearOffer() { return Clear(0); }
+      public uint Event { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetEvent(uint value) { return Set(1, value); }
+      public Builder ClearEvent() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BidNotificationRequest : pb::GeneratedMessage<BidNotificationRequest, BidNotificationRequest.Builder> {
+    public static BidNotificationRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_BidNotificationRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BidNotificationRequest, BidNotificationRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeSvc.internal__static_pritelor_protocol_exchange_BidNotificationRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BidNotificationRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasBid { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.BidExtended Bid { get { return Get<global::pritelor.protocol.exchange.BidExtended>(0); } }
+    public bool HasEvent { get { return Has(1); } }
+    public uint Event { get { return Get<uint>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BidNotificationRequest, Builder> {
+      public global::pritelor.protocol.exchange.BidExtended Bid { get { return Get<global::pritelor.protocol.exchange.BidExtended>(0); } set { Set(0, value); } }
+      public Builder SetBid(global::pritelor.protocol.exchange.BidExtended value) { return Set(0, value); }
+      public Builder ClearBid() { return Clear(0); }
+      public uint Event { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetEvent(uint value) { return Set(1, value); }
+      public Builder ClearEvent() { return Clear(1); }
+    }
+  }
+}

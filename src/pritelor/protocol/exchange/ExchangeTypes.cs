@@ -242,3 +242,674 @@ namespace pritelor.protocol.exchange {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol.exchange {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class OrderBook : pb::GeneratedMessage<OrderBook, OrderBook.Builder> {
+    public static OrderBook DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OrderBook__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<OrderBook, OrderBook.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OrderBook__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(OrderBook prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasObject { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.BlobOfType Object { get { return Get<global::pritelor.protocol.exchange.BlobOfType>(0); } }
+    public bool HasProgram { get { return Has(1); } }
+    public uint Program { get { return Get<uint>(1); } }
+    public bool HasCompatibility { get { return Has(2); } }
+    public uint Compatibility { get { return Get<uint>(2); } }
+    public bool HasCurrency { get { return Has(3); } }
+    public string Currency { get { return Get<string>(3); } }
+    public bool HasSpecialist { get { return Has(4); } }
+    public int Specialist { get { return Get<int>(4); } }
+    public bool HasAllowedRealm { get { return Has(5); } }
+    public uint AllowedRealm { get { return Get<uint>(5); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<OrderBook, Builder> {
+      public global::pritelor.protocol.exchange.BlobOfType Object { get { return Get<global::pritelor.protocol.exchange.BlobOfType>(0); } set { Set(0, value); } }
+      public Builder SetObject(global::pritelor.protocol.exchange.BlobOfType value) { return Set(0, value); }
+      public Builder ClearObject() { return Clear(0); }
+      public uint Program { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetProgram(uint value) { return Set(1, value); }
+      public Builder ClearProgram() { return Clear(1); }
+      public uint Compatibility { get { return Get<uint>(2); } set { Set(2, value); } }
+      public Builder SetCompatibility(uint value) { return Set(2, value); }
+      public Builder ClearCompatibility() { return Clear(2); }
+      public string Currency { get { return Get<string>(3); } set { Set(3, value); } }
+      public Builder SetCurrency(string value) { return Set(3, value); }
+      public Builder ClearCurrency() { return Clear(3); }
+      public int Specialist { get { return Get<int>(4); } set { Set(4, value); } }
+      public Builder SetSpecialist(int value) { return Set(4, value); }
+      public Builder ClearSpecialist() { return Clear(4); }
+      public uint AllowedRealm { get { return Get<uint>(5); } set { Set(5, value); } }
+      public Builder SetAllowedRealm(uint value) { return Set(5, value); }
+      public Builder ClearAllowedRealm() { return Clear(5); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class OrderBookHandle : pb::GeneratedMessage<OrderBookHandle, OrderBookHandle.Builder> {
+    public static OrderBookHandle DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OrderBookHandle__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<OrderBookHandle, OrderBookHandle.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OrderBookHandle__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(OrderBookHandle prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOrderBookId { get { return Has(1); } }
+    public ulong OrderBookId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<OrderBookHandle, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public ulong OrderBookId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(1, value); }
+      public Builder ClearOrderBookId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class OrderBookNotification : pb::GeneratedMessage<OrderBookNotification, OrderBookNotification.Builder> {
+    public static OrderBookNotification DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OrderBookNotification__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<OrderBookNotification, OrderBookNotification.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OrderBookNotification__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(OrderBookNotification prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOrderBook { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(0); } }
+    public bool HasPartitionId { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } }
+    public bool HasOrderBookId { get { return Has(2); } }
+    public ulong OrderBookId { get { return Get<ulong>(2); } }
+    public bool HasTradeNowPrice { get { return Has(3); } }
+    public ulong TradeNowPrice { get { return Get<ulong>(3); } }
+    public bool HasStatus { get { return Has(4); } }
+    public uint Status { get { return Get<uint>(4); } }
+    public bool HasUpdateTime { get { return Has(5); } }
+    public ulong UpdateTime { get { return Get<ulong>(5); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<OrderBookNotification, Builder> {
+      public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(0); } set { Set(0, value); } }
+      public Builder SetOrderBook(global::pritelor.protocol.exchange.OrderBook value) { return Set(0, value); }
+      public Builder ClearOrderBook() { return Clear(0); }
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } set { Set(1, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(1, value); }
+      public Builder ClearPartitionId() { return Clear(1); }
+      public ulong OrderBookId { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(2, value); }
+      public Builder ClearOrderBookId() { return Clear(2); }
+      public ulong TradeNowPrice { get { return Get<ulong>(3); } set { Set(3, value); } }
+      public Builder SetTradeNowPrice(ulong value) { return Set(3, value); }
+      public Builder ClearTradeNowPrice() { return Clear(3); }
+      public uint Status { get { return Get<uint>(4); } set { Set(4, value); } }
+      public Builder SetStatus(uint value) { return Set(4, value); }
+      public Builder ClearStatus() { return Clear(4); }
+      public ulong UpdateTime { get { return Get<ulong>(5); } set { Set(5, value); } }
+      public Builder SetUpdateTime(ulong value) { return Set(5, value); }
+      public Builder ClearUpdateTime() { return Clear(5); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class OrderBookSummary : pb::GeneratedMessage<OrderBookSummary, OrderBookSummary.Builder> {
+    public static OrderBookSummary DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OrderBookSummary__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<OrderBookSummary, OrderBookSummary.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OrderBookSummary__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(OrderBookSummary prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOrderBookId { get { return Has(1); } }
+    public ulong OrderBookId { get { return Get<ulong>(1); } }
+    public bool HasResult { get { return Has(2); } }
+    public uint Result { get { return Get<uint>(2); } }
+    public bool HasOrderBook { get { return Has(3); } }
+    public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(3); } }
+    public bool HasAmount { get { return Has(4); } }
+    public ulong Amount { get { return Get<ulong>(4); } }
+    public bool HasBestOfferPrice { get { return Has(5); } }
+    public ulong BestOfferPrice { get { return Get<ulong>(5); } }
+    public bool HasBestBidPrice { get { return Has(6); } }
+    public ulong BestBidPrice { get { return Get<ulong>(6); } }
+    public bool HasEndTime { get { return Has(7); } }
+    public ulong EndTime { get { return Get<ulong>(7); } }
+    public bool HasStatus { get { return Has(8); } }
+    public int Status { get { return Get<int>(8); } }
+    public bool HasCreatedTime { get { return Has(9); } }
+    public ulong CreatedTime { get { return Get<ulong>(9); } }
+    public bool HasActiveTime { get { return Has(10); } }
+    public ulong ActiveTime { get { return Get<ulong>(10); } }
+    public bool HasClosedTime { get { return Has(11); } }
+    public ulong ClosedTime { get { return Get<ulong>(11); } }
+    public bool HasReason { get { return Has(12); } }
+    public uint Reason { get { return Get<uint>(12); } }
+    public bool HasOutBidUnitPrice { get { return Has(13); } }
+    public ulong OutBidUnitPrice { get { return Get<ulong>(13); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<OrderBookSummary, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public ulong OrderBookId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(1, value); }
+      public Builder ClearOrderBookId() { return Clear(1); }
+      public uint Result { get { return Get<uint>(2); } set { Set(2, value); } }
+      public Builder SetResult(uint value) { return Set(2, value); }
+      public Builder ClearResult() { return Clear(2); }
+      public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(3); } set { Set(3, value); } }
+      public Builder SetOrderBook(global::pritelor.protocol.exchange.OrderBook value) { return Set(3, value); }
+      public Builder ClearOrderBook() { return Clear(3); }
+      public ulong Amount { get { return Get<ulong>(4); } set { Set(4, value); } }
+      public Builder SetAmount(ulong value) { return Set(4, value); }
+      public Builder ClearAmount() { return Clear(4); }
+      public ulong BestOfferPrice { get { return Get<ulong>(5); } set { Set(5, value); } }
+      public Builder SetBestOfferPrice(ulong value) { return Set(5, value); }
+      public Builder ClearBestOfferPrice() { return Clear(5); }
+      public ulong BestBidPrice { get { return Get<ulong>(6); } set { Set(6, value); } }
+      public Builder SetBestBidPrice(ulong value) { return Set(6, value); }
+      public Builder ClearBestBidPrice() { return Clear(6); }
+      public ulong EndTime { get { return Get<ulong>(7); } set { Set(7, value); } }
+      public Builder SetEndTime(ulong value) { return Set(7, value); }
+      public Builder ClearEndTime() { return Clear(7); }
+      public int Status { get { return Get<int>(8); } set { Set(8, value); } }
+      public Builder SetStatus(int value) { return Set(8, value); }
+      public Builder ClearStatus() { return Clear(8); }
+      public ulong CreatedTime { get { return Get<ulong>(9); } set { Set(9, value); } }
+      public Builder SetCreatedTime(ulong value) { return Set(9, value); }
+      public Builder ClearCreatedTime() { return Clear(9); }
+      public ulong ActiveTime { get { return Get<ulong>(10); } set { Set(10, value); } }
+      public Builder SetActiveTime(ulong value) { return Set(10, value); }
+      public Builder ClearActiveTime() { return Clear(10); }
+      public ulong ClosedTime { get { return Get<ulong>(11); } set { Set(11, value); } }
+      public Builder SetClosedTime(ulong value) { return Set(11, value); }
+      public Builder ClearClosedTime() { return Clear(11); }
+      public uint Reason { get { return Get<uint>(12); } set { Set(12, value); } }
+      public Builder SetReason(uint value) { return Set(12, value); }
+      public Builder ClearReason() { return Clear(12); }
+      public ulong OutBidUnitPrice { get { return Get<ulong>(13); } set { Set(13, value); } }
+      public Builder SetOutBidUnitPrice(ulong value) { return Set(13, value); }
+      public Builder ClearOutBidUnitPrice() { return Clear(13); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Order : pb::GeneratedMessage<Order, Order.Builder> {
+    public static Order DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_Order__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Order, Order.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_Order__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Order prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAmount { get { return Has(0); } }
+    public uint Amount { get { return Get<uint>(0); } }
+    public bool HasStartTime { get { return Has(1); } }
+    public ulong StartTime { get { return Get<ulong>(1); } }
+    public bool HasEndTime { get { return Has(2); } }
+    public ulong EndTime { get { return Get<ulong>(2); } }
+    public bool HasAccountForMoney { get { return Has(3); } }
+    public global::pritelor.protocol.exchange.BlobFrom AccountForMoney { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(3); } }
+    public bool HasAccountForItem { get { return Has(4); } }
+    public global::pritelor.protocol.exchange.BlobFrom AccountForItem { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(4); } }
+    public bool HasPritelorAccount { get { return Has(5); } }
+    public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(5); } }
+    public bool HasGameAccount { get { return Has(6); } }
+    public global::pritelor.protocol.EntityId GameAccount { get { return Get<global::pritelor.protocol.EntityId>(6); } }
+    public bool HasToon { get { return Has(7); } }
+    public global::pritelor.protocol.EntityId Toon { get { return Get<global::pritelor.protocol.EntityId>(7); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Order, Builder> {
+      public uint Amount { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetAmount(uint value) { return Set(0, value); }
+      public Builder ClearAmount() { return Clear(0); }
+      public ulong StartTime { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetStartTime(ulong value) { return Set(1, value); }
+      public Builder ClearStartTime() { return Clear(1); }
+      public ulong EndTime { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetEndTime(ulong value) { return Set(2, value); }
+      public Builder ClearEndTime() { return Clear(2); }
+      public global::pritelor.protocol.exchange.BlobFrom AccountForMoney { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(3); } set { Set(3, value); } }
+      public Builder SetAccountForMoney(global::pritelor.protocol.exchange.BlobFrom value) { return Set(3, value); }
+      public Builder ClearAccountForMoney() { return Clear(3); }
+      public global::pritelor.protocol.exchange.BlobFrom AccountForItem { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(4); } set { Set(4, value); } }
+      public Builder SetAccountForItem(global::pritelor.protocol.exchange.BlobFrom value) { return Set(4, value); }
+      public Builder ClearAccountForItem() { return Clear(4); }
+      public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(5); } set { Set(5, value); } }
+      public Builder SetPritelorAccount(global::pritelor.protocol.EntityId value) { return Set(5, value); }
+      public Builder ClearPritelorAccount() { return Clear(5); }
+      public global::pritelor.protocol.EntityId GameAccount { get { return Get<global::pritelor.protocol.EntityId>(6); } set { Set(6, value); } }
+      public Builder SetGameAccount(global::pritelor.protocol.EntityId value) { return Set(6, value); }
+      public Builder ClearGameAccount() { return Clear(6); }
+      public global::pritelor.protocol.EntityId Toon { get { return Get<global::pritelor.protocol.EntityId>(7); } set { Set(7, value); } }
+      public Builder SetToon(global::pritelor.protocol.EntityId value) { return Set(7, value); }
+      public Builder ClearToon() { return Clear(7); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Extension : pb::GeneratedMessage<Extension, Extension.Builder> {
+    public static Extension DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_Extension__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Extension, Extension.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_Extension__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Extension prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasOrderBookId { get { return Has(1); } }
+    public ulong OrderBookId { get { return Get<ulong>(1); } }
+    public bool HasOrderId { get { return Has(2); } }
+    public ulong OrderId { get { return Get<ulong>(2); } }
+    public bool HasFilledAmount { get { return Has(3); } }
+    public ulong FilledAmount { get { return Get<ulong>(3); } }
+    public bool HasOrderStatus { get { return Has(4); } }
+    public int OrderStatus { get { return Get<int>(4); } }
+    public bool HasAuthorizedTime { get { return Has(5); } }
+    public ulong AuthorizedTime { get { return Get<ulong>(5); } }
+    public bool HasCreatedTime { get { return Has(6); } }
+    public ulong CreatedTime { get { return Get<ulong>(6); } }
+    public bool HasClosedTime { get { return Has(7); } }
+    public ulong ClosedTime { get { return Get<ulong>(7); } }
+    public bool HasReason { get { return Has(8); } }
+    public uint Reason { get { return Get<uint>(8); } }
+    public bool HasOrderBook { get { return Has(9); } }
+    public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(9); } }
+    public bool HasOrderBookStatus { get { return Has(10); } }
+    public ulong OrderBookStatus { get { return Get<ulong>(10); } }
+    public bool HasMoneyToClaim { get { return Has(11); } }
+    public ulong MoneyToClaim { get { return Get<ulong>(11); } }
+    public bool HasItemsToClaim { get { return Has(12); } }
+    public ulong ItemsToClaim { get { return Get<ulong>(12); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Extension, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public ulong OrderBookId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetOrderBookId(ulong value) { return Set(1, value); }
+      public Builder ClearOrderBookId() { return Clear(1); }
+      public ulong OrderId { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetOrderId(ulong value) { return Set(2, value); }
+      public Builder ClearOrderId() { return Clear(2); }
+      public ulong FilledAmount { get { return Get<ulong>(3); } set { Set(3, value); } }
+      public Builder SetFilledAmount(ulong value) { return Set(3, value); }
+      public Builder ClearFilledAmount() { return Clear(3); }
+      public int OrderStatus { get { return Get<int>(4); } set { Set(4, value); } }
+      public Builder SetOrderStatus(int value) { return Set(4, value); }
+      public Builder ClearOrderStatus() { return Clear(4); }
+      public ulong AuthorizedTime { get { return Get<ulong>(5); } set { Set(5, value); } }
+      public Builder SetAuthorizedTime(ulong value) { return Set(5, value); }
+      public Builder ClearAuthorizedTime() { return Clear(5); }
+      public ulong CreatedTime { get { return Get<ulong>(6); } set { Set(6, value); } }
+      public Builder SetCreatedTime(ulong value) { return Set(6, value); }
+      public Builder ClearCreatedTime() { return Clear(6); }
+      public ulong ClosedTime { get { return Get<ulong>(7); } set { Set(7, value); } }
+      public Builder SetClosedTime(ulong value) { return Set(7, value); }
+      public Builder ClearClosedTime() { return Clear(7); }
+      public uint Reason { get { return Get<uint>(8); } set { Set(8, value); } }
+      public Builder SetReason(uint value) { return Set(8, value); }
+      public Builder ClearReason() { return Clear(8); }
+      public global::pritelor.protocol.exchange.OrderBook OrderBook { get { return Get<global::pritelor.protocol.exchange.OrderBook>(9); } set { Set(9, value); } }
+      public Builder SetOrderBook(global::pritelor.protocol.exchange.OrderBook value) { return Set(9, value); }
+      public Builder ClearOrderBook() { return Clear(9); }
+      public ulong OrderBookStatus { get { return Get<ulong>(10); } set { Set(10, value); } }
+      public Builder SetOrderBookStatus(ulong value) { return Set(10, value); }
+      public Builder ClearOrderBookStatus() { return Clear(10); }
+      public ulong MoneyToClaim { get { return Get<ulong>(11); } set { Set(11, value); } }
+      public Builder SetMoneyToClaim(ulong value) { return Set(11, value); }
+      public Builder ClearMoneyToClaim() { return Clear(11); }
+      public ulong ItemsToClaim { get { return Get<ulong>(12); } set { Set(12, value); } }
+      public Builder SetItemsToClaim(ulong value) { return Set(12, value); }
+      public Builder ClearItemsToClaim() { return Clear(12); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Offer : pb::GeneratedMessage<Offer, Offer.Builder> {
+    public static Offer DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_Offer__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Offer, Offer.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_Offer__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Offer prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOrder { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.Order Order { get { return Get<global::pritelor.protocol.exchange.Order>(0); } }
+    public bool HasTradeNowPrice { get { return Has(1); } }
+    public ulong TradeNowPrice { get { return Get<ulong>(1); } }
+    public bool HasReservePrice { get { return Has(2); } }
+    public ulong ReservePrice { get { return Get<ulong>(2); } }
+    public bool HasOutBidPrice { get { return Has(3); } }
+    public ulong OutBidPrice { get { return Get<ulong>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Offer, Builder> {
+      public global::pritelor.protocol.exchange.Order Order { get { return Get<global::pritelor.protocol.exchange.Order>(0); } set { Set(0, value); } }
+      public Builder SetOrder(global::pritelor.protocol.exchange.Order value) { return Set(0, value); }
+      public Builder ClearOrder() { return Clear(0); }
+      public ulong TradeNowPrice { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetTradeNowPrice(ulong value) { return Set(1, value); }
+      public Builder ClearTradeNowPrice() { return Clear(1); }
+      public ulong ReservePrice { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetReservePrice(ulong value) { return Set(2, value); }
+      public Builder ClearReservePrice() { return Clear(2); }
+      public ulong OutBidPrice { get { return Get<ulong>(3); } set { Set(3, value); } }
+      public Builder SetOutBidPrice(ulong value) { return Set(3, value); }
+      public Builder ClearOutBidPrice() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class OfferExtended : pb::GeneratedMessage<OfferExtended, OfferExtended.Builder> {
+    public static OfferExtended DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OfferExtended__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<OfferExtended, OfferExtended.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OfferExtended__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(OfferExtended prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOffer { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.Offer Offer { get { return Get<global::pritelor.protocol.exchange.Offer>(0); } }
+    public bool HasExtension { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.Extension Extension { get { return Get<global::pritelor.protocol.exchange.Extension>(1); } }
+    public bool HasCurrentWinningPrice { get { return Has(2); } }
+    public ulong CurrentWinningPrice { get { return Get<ulong>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<OfferExtended, Builder> {
+      public global::pritelor.protocol.exchange.Offer Offer { get { return Get<global::pritelor.protocol.exchange.Offer>(0); } set { Set(0, value); } }
+      public Builder SetOffer(global::pritelor.protocol.exchange.Offer value) { return Set(0, value); }
+      public Builder ClearOffer() { return Clear(0); }
+      public global::pritelor.protocol.exchange.Extension Extension { get { return Get<global::pritelor.protocol.exchange.Extension>(1); } set { Set(1, value); } }
+      public Builder SetExtension(global::pritelor.protocol.exchange.Extension value) { return Set(1, value); }
+      public Builder ClearExtension() { return Clear(1); }
+      public ulong CurrentWinningPrice { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetCurrentWinningPrice(ulong value) { return Set(2, value); }
+      public Builder ClearCurrentWinningPrice() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class OfferCreation : pb::GeneratedMessage<OfferCreation, OfferCreation.Builder> {
+    public static OfferCreation DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OfferCreation__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<OfferCreation, OfferCreation.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_OfferCreation__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(OfferCreation prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOffer { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.Offer Offer { get { return Get<global::pritelor.protocol.exchange.Offer>(0); } }
+    public bool HasAuctionDuration { get { return Has(1); } }
+    public ulong AuctionDuration { get { return Get<ulong>(1); } }
+    public bool HasAuctionStartDelay { get { return Has(2); } }
+    public ulong AuctionStartDelay { get { return Get<ulong>(2); } }
+    public bool HasBillingAddress { get { return Has(3); } }
+    public global::pritelor.protocol.exchange.BillingAddress BillingAddress { get { return Get<global::pritelor.protocol.exchange.BillingAddress>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<OfferCreation, Builder> {
+      public global::pritelor.protocol.exchange.Offer Offer { get { return Get<global::pritelor.protocol.exchange.Offer>(0); } set { Set(0, value); } }
+      public Builder SetOffer(global::pritelor.protocol.exchange.Offer value) { return Set(0, value); }
+      public Builder ClearOffer() { return Clear(0); }
+      public ulong AuctionDuration { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetAuctionDuration(ulong value) { return Set(1, value); }
+      public Builder ClearAuctionDuration() { return Clear(1); }
+      public ulong AuctionStartDelay { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetAuctionStartDelay(ulong value) { return Set(2, value); }
+      public Builder ClearAuctionStartDelay() { return Clear(2); }
+      public global::pritelor.protocol.exchange.BillingAddress BillingAddress { get { return Get<global::pritelor.protocol.exchange.BillingAddress>(3); } set { Set(3, value); } }
+      public Builder SetBillingAddress(global::pritelor.protocol.exchange.BillingAddress value) { return Set(3, value); }
+      public Builder ClearBillingAddress() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Bid : pb::GeneratedMessage<Bid, Bid.Builder> {
+    public static Bid DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_Bid__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Bid, Bid.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_Bid__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Bid prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOrder { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.Order Order { get { return Get<global::pritelor.protocol.exchange.Order>(0); } }
+    public bool HasCurrentUnitPrice { get { return Has(1); } }
+    public ulong CurrentUnitPrice { get { return Get<ulong>(1); } }
+    public bool HasMaxUnitPrice { get { return Has(2); } }
+    public ulong MaxUnitPrice { get { return Get<ulong>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Bid, Builder> {
+      public global::pritelor.protocol.exchange.Order Order { get { return Get<global::pritelor.protocol.exchange.Order>(0); } set { Set(0, value); } }
+      public Builder SetOrder(global::pritelor.protocol.exchange.Order value) { return Set(0, value); }
+      public Builder ClearOrder() { return Clear(0); }
+      public ulong CurrentUnitPrice { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetCurrentUnitPrice(ulong value) { return Set(1, value); }
+      public Builder ClearCurrentUnitPrice() { return Clear(1); }
+      public ulong MaxUnitPrice { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetMaxUnitPrice(ulong value) { return Set(2, value); }
+      public Builder ClearMaxUnitPrice() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BidExtended : pb::GeneratedMessage<BidExtended, BidExtended.Builder> {
+    public static BidExtended DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_BidExtended__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BidExtended, BidExtended.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_BidExtended__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BidExtended prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasBid { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.Bid Bid { get { return Get<global::pritelor.protocol.exchange.Bid>(0); } }
+    public bool HasExtension { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.Extension Extension { get { return Get<global::pritelor.protocol.exchange.Extension>(1); } }
+    public bool HasOfferOutBidPrice { get { return Has(2); } }
+    public ulong OfferOutBidPrice { get { return Get<ulong>(2); } }
+    public bool HasOfferTradeNowPrice { get { return Has(3); } }
+    public ulong OfferTradeNowPrice { get { return Get<ulong>(3); } }
+    public bool HasOfferCurrentWinningPrice { get { return Has(4); } }
+    public ulong OfferCurrentWinningPrice { get { return Get<ulong>(4); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BidExtended, Builder> {
+      public global::pritelor.protocol.exchange.Bid Bid { get { return Get<global::pritelor.protocol.exchange.Bid>(0); } set { Set(0, value); } }
+      public Builder SetBid(global::pritelor.protocol.exchange.Bid value) { return Set(0, value); }
+      public Builder ClearBid() { return Clear(0); }
+      public global::pritelor.protocol.exchange.Extension Extension { get { return Get<global::pritelor.protocol.exchange.Extension>(1); } set { Set(1, value); } }
+      public Builder SetExtension(global::pritelor.protocol.exchange.Extension value) { return Set(1, value); }
+      public Builder ClearExtension() { return Clear(1); }
+      public ulong OfferOutBidPrice { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetOfferOutBidPrice(ulong value) { return Set(2, value); }
+      public Builder ClearOfferOutBidPrice() { return Clear(2); }
+      public ulong OfferTradeNowPrice { get { return Get<ulong>(3); } set { Set(3, value); } }
+      public Builder SetOfferTradeNowPrice(ulong value) { return Set(3, value); }
+      public Builder ClearOfferTradeNowPrice() { return Clear(3); }
+      public ulong OfferCurrentWinningPrice { get { return Get<ulong>(4); } set { Set(4, value); } }
+      public Builder SetOfferCurrentWinningPrice(ulong value) { return Set(4, value); }
+      public Builder ClearOfferCurrentWinningPrice() { return Clear(4); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class BidCreation : pb::GeneratedMessage<BidCreation, BidCreation.Builder> {
+    public static BidCreation DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_BidCreation__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<BidCreation, BidCreation.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_BidCreation__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(BidCreation prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasBid { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.Bid Bid { get { return Get<global::pritelor.protocol.exchange.Bid>(0); } }
+    public bool HasAuctionDuration { get { return Has(1); } }
+    public ulong AuctionDuration { get { return Get<ulong>(1); } }
+    public bool HasAuctionStartDelay { get { return Has(2); } }
+    public ulong AuctionStartDelay { get { return Get<ulong>(2); } }
+    public bool HasBillingAddress { get { return Has(3); } }
+    public global::pritelor.protocol.exchange.BillingAddress BillingAddress { get { return Get<global::pritelor.protocol.exchange.BillingAddress>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<BidCreation, Builder> {
+      public global::pritelor.protocol.exchange.Bid Bid { get { return Get<global::pritelor.protocol.exchange.Bid>(0); } set { Set(0, value); } }
+      public Builder SetBid(global::pritelor.protocol.exchange.Bid value) { return Set(0, value); }
+      public Builder ClearBid() { return Clear(0); }
+      public ulong AuctionDuration { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetAuctionDuration(ulong value) { return Set(1, value); }
+      public Builder ClearAuctionDuration() { return Clear(1); }
+      public ulong AuctionStartDelay { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetAuctionStartDelay(ulong value) { return Set(2, value); }
+      public Builder ClearAuctionStartDelay() { return Clear(2); }
+      public global::pritelor.protocol.exchange.BillingAddress BillingAddress { get { return Get<global::pritelor.protocol.exchange.BillingAddress>(3); } set { Set(3, value); } }
+      public Builder SetBillingAddress(global::pritelor.protocol.exchange.BillingAddress value) { return Set(3, value); }
+      public Builder ClearBillingAddress() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryFilterByOrderId : pb::GeneratedMessage<QueryFilterByOrderId, QueryFilterByOrderId.Builder> {
+    public static QueryFilterByOrderId DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_QueryFilterByOrderId__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryFilterByOrderId, QueryFilterByOrderId.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_QueryFilterByOrderId__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryFilterByOrderId prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasMaxResult { get { return Has(0); } }
+    public uint MaxResult { get { return Get<uint>(0); } }
+    public bool HasRefOrderId { get { return Has(1); } }
+    public ulong RefOrderId { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryFilterByOrderId, Builder> {
+      public uint MaxResult { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetMaxResult(uint value) { return Set(0, value); }
+      public Builder ClearMaxResult() { return Clear(0); }
+      public ulong RefOrderId { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetRefOrderId(ulong value) { return Set(1, value); }
+      public Builder ClearRefOrderId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QueryFilterByCreatedTime : pb::GeneratedMessage<QueryFilterByCreatedTime, QueryFilterByCreatedTime.Builder> {
+    public static QueryFilterByCreatedTime DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_QueryFilterByCreatedTime__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QueryFilterByCreatedTime, QueryFilterByCreatedTime.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_QueryFilterByCreatedTime__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QueryFilterByCreatedTime prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasMaxResult { get { return Has(0); } }
+    public uint MaxResult { get { return Get<uint>(0); } }
+    public bool HasRefCreatedTime { get { return Has(1); } }
+    public ulong RefCreatedTime { get { return Get<ulong>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QueryFilterByCreatedTime, Builder> {
+      public uint MaxResult { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetMaxResult(uint value) { return Set(0, value); }
+      public Builder ClearMaxResult() { return Clear(0); }
+      public ulong RefCreatedTime { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetRefCreatedTime(ulong value) { return Set(1, value); }
+      public Builder ClearRefCreatedTime() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class CurrencyConfig : pb::GeneratedMessage<CurrencyConfig, CurrencyConfig.Builder> {
+    public static CurrencyConfig DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_CurrencyConfig__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<CurrencyConfig, CurrencyConfig.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_CurrencyConfig__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(CurrencyConfig prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasCurrency { get { return Has(0); } }
+    public string Currency { get { return Get<string>(0); } }
+    public bool HasTickSize { get { return Has(1); } }
+    public ulong TickSize { get { return Get<ulong>(1); } }
+    public bool HasFlatOutbidIncr { get { return Has(2); } }
+    public ulong FlatOutbidIncr { get { return Get<ulong>(2); } }
+    public bool HasScaleOutbidIncr { get { return Has(3); } }
+    public ulong ScaleOutbidIncr { get { return Get<ulong>(3); } }
+    public bool HasMinStartingUnitPrice { get { return Has(4); } }
+    public ulong MinStartingUnitPrice { get { return Get<ulong>(4); } }
+    public bool HasMaxStartingUnitPrice { get { return Has(5); } }
+    public ulong MaxStartingUnitPrice { get { return Get<ulong>(5); } }
+    public bool HasMaxUnitPrice { get { return Has(6); } }
+    public ulong MaxUnitPrice { get { return Get<ulong>(6); } }
+    public bool HasMaxTotalAmount { get { return Has(7); } }
+    public ulong MaxTotalAmount { get { return Get<ulong>(7); } }
+    public bool HasBuyoutRule { get { return Has(8); } }
+    public int BuyoutRule { get { return Get<int>(8); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<CurrencyConfig, Builder> {
+      public string Currency { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetCurrency(string value) { return Set(0, value); }
+      public Builder ClearCurrency() { return Clear(0); }
+      public ulong TickSize { get { return Get<ulong>(1); } set { Set(1, value); } }
+      public Builder SetTickSize(ulong value) { return Set(1, value); }
+      public Builder ClearTickSize() { return Clear(1); }
+      public ulong FlatOutbidIncr { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetFlatOutbidIncr(ulong value) { return Set(2, value); }
+      public Builder ClearFlatOutbidIncr() { return Clear(2); }
+      public ulong ScaleOutbidIncr { get { return Get<ulong>(3); } set { Set(3, value); } }
+      public Builder SetScaleOutbidIncr(ulong value) { return Set(3, value); }
+      public Builder ClearScaleOutbidIncr() { return Clear(3); }
+      public ulong MinStartingUnitPrice { get { return Get<ulong>(4); } set { Set(4, value); } }
+      public Builder SetMinStartingUnitPrice(ulong value) { return Set(4, value); }
+      public Builder ClearMinStartingUnitPrice() { return Clear(4); }
+      public ulong MaxStartingUnitPrice { get { return Get<ulong>(5); } set { Set(5, value); } }
+      public Builder SetMaxStartingUnitPrice(ulong value) { return Set(5, value); }
+      public Builder ClearMaxStartingUnitPrice() { return Clear(5); }
+      public ulong MaxUnitPrice { get { return Get<ulong>(6); } set { Set(6, value); } }
+      public Builder SetMaxUnitPrice(ulong value) { return Set(6, value); }
+      public Builder ClearMaxUnitPrice() { return Clear(6); }
+      public ulong MaxTotalAmount { get { return Get<ulong>(7); } set { Set(7, value); } }
+      public Builder SetMaxTotalAmount(ulong value) { return Set(7, value); }
+      public Builder ClearMaxTotalAmount() { return Clear(7); }
+      public int BuyoutRule { get { return Get<int>(8); } set { Set(8, value); } }
+      public Builder SetBuyoutRule(int value) { return Set(8, value); }
+      public Builder ClearBuyoutRule() { return Clear(8); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class FeeEstimationData : pb::GeneratedMessage<FeeEstimationData, FeeEstimationData.Builder> {
+    public static FeeEstimationData DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_FeeEstimationData__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<FeeEstimationData, FeeEstimationData.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange.ExchangeTypes.internal__static_pritelor_protocol_exchange_FeeEstimationData__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(FeeEstimationData prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasProgram { get { return Has(0); } }
+    public uint Program { get { return Get<uint>(0); } }
+    public bool HasSpecialist { get { return Has(1); } }
+    public int Specialist { get { return Get<int>(1); } }
+    public bool HasCurrency { get { return Has(2); } }
+    public string Currency { get { return Get<string>(2); } }
+    public bool HasSource { get { return Has(3); } }
+    public uint Source { get { return Get<uint>(3); } }
+    public bool HasAmount { get { return Has(4); } }
+    public ulong Amount { get { return Get<ulong>(4); } }
+    public bool HasPritelorAccount { get { return Has(5); } }
+    public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(5); } }
+    public bool HasBillingAddress { get { return Has(6); } }
+    public global::pritelor.protocol.exchange.BillingAddress BillingAddress { get { return Get<global::pritelor.protocol.exchange.BillingAddress>(6); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<FeeEstimationData, Builder> {
+      public uint Program { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetProgram(uint value) { return Set(0, value); }
+      public Builder ClearProgram() { return Clear(0); }
+      public int Specialist { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetSpecialist(int value) { return Set(1, value); }
+      public Builder ClearSpecialist() { return Clear(1); }
+      public string Currency { get { return Get<string>(2); } set { Set(2, value); } }
+      public Builder SetCurrency(string value) { return Set(2, value); }
+      public Builder ClearCurrency() { return Clear(2); }
+      public uint Source { get { return Get<uint>(3); } set { Set(3, value); } }
+      public Builder SetSource(uint value) { return Set(3, value); }
+      public Builder ClearSource() { return Clear(3); }
+      public ulong Amount { get { return Get<ulong>(4); } set { Set(4, value); } }
+      public Builder SetAmount(ulong value) { return Set(4, value); }
+      public Builder ClearAmount() { return Clear(4); }
+      public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(5); } set { Set(5, value); } }
+      public Builder SetPritelorAccount(global::pritelor.protocol.EntityId value) { return Set(5, value); }
+      public Builder ClearPritelorAccount() { return Clear(5); }
+      public global::pritelor.protocol.exchange.BillingAddress BillingAddress { get { return Get<global::pritelor.protocol.exchange.BillingAddress>(6); } set { Set(6, value); } }
+      public Builder SetBillingAddress(global::pritelor.protocol.exchange.BillingAddress value) { return Set(6, value); }
+      public Builder ClearBillingAddress() { return Clear(6); }
+    }
+  }
+}

@@ -1,5 +1,6 @@
 using pb = global::Google.ProtocolBuffers;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
 
 namespace pritelor.protocol.exchange_object_provider {
   
@@ -113,5 +114,190 @@ namespace pritelor.protocol.exchange_object_provider {
           }, assigner);
     }
     #endregion
+  }
+}
+
+namespace pritelor.protocol.exchange_object_provider {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ReportAuthorizeRequest : pb::GeneratedMessage<ReportAuthorizeRequest, ReportAuthorizeRequest.Builder> {
+    public static ReportAuthorizeRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_ReportAuthorizeRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ReportAuthorizeRequest, ReportAuthorizeRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_ReportAuthorizeRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ReportAuthorizeRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasToken { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.PartitionId Token { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } }
+    public bool HasResult { get { return Has(2); } }
+    public ulong Result { get { return Get<ulong>(2); } }
+    public bool HasAuthHandle { get { return Has(3); } }
+    public global::pritelor.protocol.exchange.BlobFromOfType AuthHandle { get { return Get<global::pritelor.protocol.exchange.BlobFromOfType>(3); } }
+    public bool HasDeferDelivery { get { return Has(4); } }
+    public bool DeferDelivery { get { return Get<bool>(4); } }
+    public bool HasPritelorAccountId { get { return Has(5); } }
+    public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(5); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ReportAuthorizeRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.PartitionId Token { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } set { Set(1, value); } }
+      public Builder SetToken(global::pritelor.protocol.exchange.PartitionId value) { return Set(1, value); }
+      public Builder ClearToken() { return Clear(1); }
+      public ulong Result { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetResult(ulong value) { return Set(2, value); }
+      public Builder ClearResult() { return Clear(2); }
+      public global::pritelor.protocol.exchange.BlobFromOfType AuthHandle { get { return Get<global::pritelor.protocol.exchange.BlobFromOfType>(3); } set { Set(3, value); } }
+      public Builder SetAuthHandle(global::pritelor.protocol.exchange.BlobFromOfType value) { return Set(3, value); }
+      public Builder ClearAuthHandle() { return Clear(3); }
+      public bool DeferDelivery { get { return Get<bool>(4); } set { Set(4, value); } }
+      public Builder SetDeferDelivery(bool value) { return Set(4, value); }
+      public Builder ClearDeferDelivery() { return Clear(4); }
+      public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(5); } set { Set(5, value); } }
+      public Builder SetPritelorAccountId(global::pritelor.protocol.EntityId value) { return Set(5, value); }
+      public Builder ClearPritelorAccountId() { return Clear(5); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ReportSettleRequest : pb::GeneratedMessage<ReportSettleRequest, ReportSettleRequest.Builder> {
+    public static ReportSettleRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_ReportSettleRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ReportSettleRequest, ReportSettleRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_ReportSettleRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ReportSettleRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasToken { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.PartitionId Token { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } }
+    public bool HasResult { get { return Has(2); } }
+    public ulong Result { get { return Get<ulong>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ReportSettleRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.PartitionId Token { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } set { Set(1, value); } }
+      public Builder SetToken(global::pritelor.protocol.exchange.PartitionId value) { return Set(1, value); }
+      public Builder ClearToken() { return Clear(1); }
+      public ulong Result { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetResult(ulong value) { return Set(2, value); }
+      public Builder ClearResult() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ReportCancelRequest : pb::GeneratedMessage<ReportCancelRequest, ReportCancelRequest.Builder> {
+    public static ReportCancelRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_ReportCancelRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ReportCancelRequest, ReportCancelRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_ReportCancelRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ReportCancelRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPartitionId { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } }
+    public bool HasToken { get { return Has(1); } }
+    public global::pritelor.protocol.exchange.PartitionId Token { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } }
+    public bool HasResult { get { return Has(2); } }
+    public ulong Result { get { return Get<ulong>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ReportCancelRequest, Builder> {
+      public global::pritelor.protocol.exchange.PartitionId PartitionId { get { return Get<global::pritelor.protocol.exchange.PartitionId>(0); } set { Set(0, value); } }
+      public Builder SetPartitionId(global::pritelor.protocol.exchange.PartitionId value) { return Set(0, value); }
+      public Builder ClearPartitionId() { return Clear(0); }
+      public global::pritelor.protocol.exchange.PartitionId Token { get { return Get<global::pritelor.protocol.exchange.PartitionId>(1); } set { Set(1, value); } }
+      public Builder SetToken(global::pritelor.protocol.exchange.PartitionId value) { return Set(1, value); }
+      public Builder ClearToken() { return Clear(1); }
+      public ulong Result { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetResult(ulong value) { return Set(2, value); }
+      public Builder ClearResult() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetPaymentMethodsRequest : pb::GeneratedMessage<GetPaymentMethodsRequest, GetPaymentMethodsRequest.Builder> {
+    public static GetPaymentMethodsRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_GetPaymentMethodsRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetPaymentMethodsRequest, GetPaymentMethodsRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_GetPaymentMethodsRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetPaymentMethodsRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPritelorAccount { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasGameAccount { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId GameAccount { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasToon { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId Toon { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasCurrency { get { return Has(3); } }
+    public string Currency { get { return Get<string>(3); } }
+    public bool HasCashInOutMask { get { return Has(4); } }
+    public uint CashInOutMask { get { return Get<uint>(4); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetPaymentMethodsRequest, Builder> {
+      public global::pritelor.protocol.EntityId PritelorAccount { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetPritelorAccount(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearPritelorAccount() { return Clear(0); }
+      public global::pritelor.protocol.EntityId GameAccount { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetGameAccount(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearGameAccount() { return Clear(1); }
+      public global::pritelor.protocol.EntityId Toon { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetToon(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearToon() { return Clear(2); }
+      public string Currency { get { return Get<string>(3); } set { Set(3, value); } }
+      public Builder SetCurrency(string value) { return Set(3, value); }
+      public Builder ClearCurrency() { return Clear(3); }
+      public uint CashInOutMask { get { return Get<uint>(4); } set { Set(4, value); } }
+      public Builder SetCashInOutMask(uint value) { return Set(4, value); }
+      public Builder ClearCashInOutMask() { return Clear(4); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PaymentMethod : pb::GeneratedMessage<PaymentMethod, PaymentMethod.Builder> {
+    public static PaymentMethod DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_PaymentMethod__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PaymentMethod, PaymentMethod.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_PaymentMethod__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PaymentMethod prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAccount { get { return Has(0); } }
+    public global::pritelor.protocol.exchange.BlobFrom Account { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(0); } }
+    public bool HasDescription { get { return Has(1); } }
+    public string Description { get { return Get<string>(1); } }
+    public bool HasAmount { get { return Has(2); } }
+    public ulong Amount { get { return Get<ulong>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PaymentMethod, Builder> {
+      public global::pritelor.protocol.exchange.BlobFrom Account { get { return Get<global::pritelor.protocol.exchange.BlobFrom>(0); } set { Set(0, value); } }
+      public Builder SetAccount(global::pritelor.protocol.exchange.BlobFrom value) { return Set(0, value); }
+      public Builder ClearAccount() { return Clear(0); }
+      public string Description { get { return Get<string>(1); } set { Set(1, value); } }
+      public Builder SetDescription(string value) { return Set(1, value); }
+      public Builder ClearDescription() { return Clear(1); }
+      public ulong Amount { get { return Get<ulong>(2); } set { Set(2, value); } }
+      public Builder SetAmount(ulong value) { return Set(2, value); }
+      public Builder ClearAmount() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GetPaymentMethodsResponse : pb::GeneratedMessage<GetPaymentMethodsResponse, GetPaymentMethodsResponse.Builder> {
+    public static GetPaymentMethodsResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_GetPaymentMethodsResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GetPaymentMethodsResponse, GetPaymentMethodsResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.internal__static_pritelor_protocol_exchange_object_provider_GetPaymentMethodsResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GetPaymentMethodsResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.exchange_object_provider.PaymentMethod> MethodsList { get { return List<global::pritelor.protocol.exchange_object_provider.PaymentMethod>(0); } }
+    public int MethodsCount { get { return MethodsList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GetPaymentMethodsResponse, Builder> {
+      public Builder AddMethods(global::pritelor.protocol.exchange_object_provider.PaymentMethod value) { return Add(0, value); }
+      public Builder ClearMethods() { return Clear(0); }
+    }
   }
 }

@@ -234,3 +234,364 @@ namespace pritelor.protocol.game_utilities.Proto {
 }
 
 #endregion Designer generated code
+
+namespace pritelor.protocol.game_utilities.Proto {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ClientRequest : pb::GeneratedMessage<ClientRequest, ClientRequest.Builder> {
+    public static ClientRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_ClientRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ClientRequest, ClientRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_ClientRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ClientRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(0); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    public bool HasHost { get { return Has(1); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(1); } }
+    public bool HasPritelorAccountId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasGameAccountId { get { return Has(3); } }
+    public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(3); } }
+    public bool HasToonId { get { return Has(4); } }
+    public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(4); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ClientRequest, Builder> {
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(0, value); }
+      public Builder ClearAttribute() { return Clear(0); }
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(1); } set { Set(1, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(1, value); }
+      public Builder ClearHost() { return Clear(1); }
+      public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetPritelorAccountId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearPritelorAccountId() { return Clear(2); }
+      public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(3); } set { Set(3, value); } }
+      public Builder SetGameAccountId(global::pritelor.protocol.EntityId value) { return Set(3, value); }
+      public Builder ClearGameAccountId() { return Clear(3); }
+      public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(4); } set { Set(4, value); } }
+      public Builder SetToonId(global::pritelor.protocol.EntityId value) { return Set(4, value); }
+      public Builder ClearToonId() { return Clear(4); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ClientResponse : pb::GeneratedMessage<ClientResponse, ClientResponse.Builder> {
+    public static ClientResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_ClientResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ClientResponse, ClientResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_ClientResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ClientResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(0); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ClientResponse, Builder> {
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(0, value); }
+      public Builder ClearAttribute() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class CreateToonRequest : pb::GeneratedMessage<CreateToonRequest, CreateToonRequest.Builder> {
+    public static CreateToonRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_CreateToonRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<CreateToonRequest, CreateToonRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_CreateToonRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(CreateToonRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPritelorAccountId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasGameAccountId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasToonId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasName { get { return Has(3); } }
+    public string Name { get { return Get<string>(3); } }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(4); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    public bool HasHost { get { return Has(5); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(5); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<CreateToonRequest, Builder> {
+      public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetPritelorAccountId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearPritelorAccountId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetGameAccountId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearGameAccountId() { return Clear(1); }
+      public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetToonId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearToonId() { return Clear(2); }
+      public string Name { get { return Get<string>(3); } set { Set(3, value); } }
+      public Builder SetName(string value) { return Set(3, value); }
+      public Builder ClearName() { return Clear(3); }
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(4, value); }
+      public Builder ClearAttribute() { return Clear(4); }
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(5); } set { Set(5, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(5, value); }
+      public Builder ClearHost() { return Clear(5); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class CreateToonResponse : pb::GeneratedMessage<CreateToonResponse, CreateToonResponse.Builder> {
+    public static CreateToonResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_CreateToonResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<CreateToonResponse, CreateToonResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_CreateToonResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(CreateToonResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasName { get { return Has(0); } }
+    public string Name { get { return Get<string>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<CreateToonResponse, Builder> {
+      public string Name { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetName(string value) { return Set(0, value); }
+      public Builder ClearName() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class DeleteToonRequest : pb::GeneratedMessage<DeleteToonRequest, DeleteToonRequest.Builder> {
+    public static DeleteToonRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_DeleteToonRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<DeleteToonRequest, DeleteToonRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_DeleteToonRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(DeleteToonRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPritelorAccountId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasGameAccountId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasToonId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasHost { get { return Has(3); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<DeleteToonRequest, Builder> {
+      public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetPritelorAccountId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearPritelorAccountId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetGameAccountId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearGameAccountId() { return Clear(1); }
+      public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetToonId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearToonId() { return Clear(2); }
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(3); } set { Set(3, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(3, value); }
+      public Builder ClearHost() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class TransferToonRequest : pb::GeneratedMessage<TransferToonRequest, TransferToonRequest.Builder> {
+    public static TransferToonRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_TransferToonRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<TransferToonRequest, TransferToonRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_TransferToonRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(TransferToonRequest prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public static class Types {
+      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+      [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+      public sealed partial class Account : pb::GeneratedMessage<Account, Account.Builder> {
+        public static Account DefaultInstance { get { return Default; } }
+        public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_TransferToonRequest_Account__Descriptor; } }
+        protected override pb::FieldAccess.FieldAccessorTable<Account, Account.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_TransferToonRequest_Account__FieldAccessorTable; } }
+        public static Builder CreateBuilder() { return new Builder(); }
+        public static Builder CreateBuilder(Account prototype) { return new Builder().MergeFrom(prototype); }
+        public bool HasPritelorAccountId { get { return Has(0); } }
+        public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+        public bool HasGameAccountId { get { return Has(1); } }
+        public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+        public sealed class Builder : pb::GeneratedBuilder<Account, Builder> {
+          public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+          public Builder SetPritelorAccountId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+          public Builder ClearPritelorAccountId() { return Clear(0); }
+          public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+          public Builder SetGameAccountId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+          public Builder ClearGameAccountId() { return Clear(1); }
+        }
+      }
+    }
+    public bool HasToonId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasSource { get { return Has(1); } }
+    public global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account Source { get { return Get<global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account>(1); } }
+    public bool HasTarget { get { return Has(2); } }
+    public global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account Target { get { return Get<global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account>(2); } }
+    public bool HasHost { get { return Has(3); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<TransferToonRequest, Builder> {
+      public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetToonId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearToonId() { return Clear(0); }
+      public global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account Source { get { return Get<global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account>(1); } set { Set(1, value); } }
+      public Builder SetSource(global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account value) { return Set(1, value); }
+      public Builder ClearSource() { return Clear(1); }
+      public global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account Target { get { return Get<global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account>(2); } set { Set(2, value); } }
+      public Builder SetTarget(global::pritelor.protocol.game_utilities.Proto.TransferToonRequest.Types.Account value) { return Set(2, value); }
+      public Builder ClearTarget() { return Clear(2); }
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(3); } set { Set(3, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(3, value); }
+      public Builder ClearHost() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SelectToonRequest : pb::GeneratedMessage<SelectToonRequest, SelectToonRequest.Builder> {
+    public static SelectToonRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_SelectToonRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SelectToonRequest, SelectToonRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_SelectToonRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SelectToonRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPritelorAccountId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasGameAccountId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasToonId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasHost { get { return Has(3); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SelectToonRequest, Builder> {
+      public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetPritelorAccountId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearPritelorAccountId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetGameAccountId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearGameAccountId() { return Clear(1); }
+      public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetToonId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearToonId() { return Clear(2); }
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(3); } set { Set(3, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(3, value); }
+      public Builder ClearHost() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PresenceChannelCreatedRequest : pb::GeneratedMessage<PresenceChannelCreatedRequest, PresenceChannelCreatedRequest.Builder> {
+    public static PresenceChannelCreatedRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_PresenceChannelCreatedRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PresenceChannelCreatedRequest, PresenceChannelCreatedRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_PresenceChannelCreatedRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PresenceChannelCreatedRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId Id { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasToonId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasGameAccountId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public bool HasPritelorAccountId { get { return Has(3); } }
+    public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(3); } }
+    public bool HasHost { get { return Has(4); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(4); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PresenceChannelCreatedRequest, Builder> {
+      public global::pritelor.protocol.EntityId Id { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetToonId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearToonId() { return Clear(1); }
+      public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetGameAccountId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearGameAccountId() { return Clear(2); }
+      public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(3); } set { Set(3, value); } }
+      public Builder SetPritelorAccountId(global::pritelor.protocol.EntityId value) { return Set(3, value); }
+      public Builder ClearPritelorAccountId() { return Clear(3); }
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(4); } set { Set(4, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(4, value); }
+      public Builder ClearHost() { return Clear(4); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlayerVariablesRequest : pb::GeneratedMessage<PlayerVariablesRequest, PlayerVariablesRequest.Builder> {
+    public static PlayerVariablesRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_PlayerVariablesRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlayerVariablesRequest, PlayerVariablesRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_PlayerVariablesRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlayerVariablesRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPritelorAccountId { get { return Has(0); } }
+    public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } }
+    public bool HasGameAccountId { get { return Has(1); } }
+    public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } }
+    public bool HasToonId { get { return Has(2); } }
+    public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(2); } }
+    public scg::IList<string> VariableList { get { return List<string>(3); } }
+    public int VariableCount { get { return VariableList.Count; } }
+    public bool HasHost { get { return Has(4); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(4); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlayerVariablesRequest, Builder> {
+      public global::pritelor.protocol.EntityId PritelorAccountId { get { return Get<global::pritelor.protocol.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetPritelorAccountId(global::pritelor.protocol.EntityId value) { return Set(0, value); }
+      public Builder ClearPritelorAccountId() { return Clear(0); }
+      public global::pritelor.protocol.EntityId GameAccountId { get { return Get<global::pritelor.protocol.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetGameAccountId(global::pritelor.protocol.EntityId value) { return Set(1, value); }
+      public Builder ClearGameAccountId() { return Clear(1); }
+      public global::pritelor.protocol.EntityId ToonId { get { return Get<global::pritelor.protocol.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetToonId(global::pritelor.protocol.EntityId value) { return Set(2, value); }
+      public Builder ClearToonId() { return Clear(2); }
+      public Builder AddVariable(string value) { return Add(3, value); }
+      public Builder ClearVariable() { return Clear(3); }
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(4); } set { Set(4, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(4, value); }
+      public Builder ClearHost() { return Clear(4); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GameVariablesRequest : pb::GeneratedMessage<GameVariablesRequest, GameVariablesRequest.Builder> {
+    public static GameVariablesRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_GameVariablesRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GameVariablesRequest, GameVariablesRequest.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_GameVariablesRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GameVariablesRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::pritelor.protocol.attribute.Attribute> AttributeList { get { return List<global::pritelor.protocol.attribute.Attribute>(0); } }
+    public int AttributeCount { get { return AttributeList.Count; } }
+    public scg::IList<string> VariableList { get { return List<string>(1); } }
+    public int VariableCount { get { return VariableList.Count; } }
+    public bool HasHost { get { return Has(2); } }
+    public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GameVariablesRequest, Builder> {
+      public Builder AddAttribute(global::pritelor.protocol.attribute.Attribute value) { return Add(0, value); }
+      public Builder ClearAttribute() { return Clear(0); }
+      public Builder AddVariable(string value) { return Add(1, value); }
+      public Builder ClearVariable() { return Clear(1); }
+      public global::pritelor.protocol.ProcessId Host { get { return Get<global::pritelor.protocol.ProcessId>(2); } set { Set(2, value); } }
+      public Builder SetHost(global::pritelor.protocol.ProcessId value) { return Set(2, value); }
+      public Builder ClearHost() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class VariablesResponse : pb::GeneratedMessage<VariablesResponse, VariablesResponse.Builder> {
+    public static VariablesResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_VariablesResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<VariablesResponse, VariablesResponse.Builder> InternalFieldAccessors { get { return global::pritelor.protocol.game_utilities.Proto.GameUtilities.internal__static_pritelor_protocol_game_utilities_VariablesResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(VariablesResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<float> ValueList { get { return List<float>(0); } }
+    public int ValueCount { get { return ValueList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<VariablesResponse, Builder> {
+      public Builder AddValue(float value) { return Add(0, value); }
+      public Builder ClearValue() { return Clear(0); }
+    }
+  }
+}
