@@ -748,3 +748,91 @@ namespace D3.Account {
 }
 
 #endregion Designer generated code
+
+namespace D3.Account {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Digest : pb::GeneratedMessage<Digest, Digest.Builder> {
+    public static Digest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Account.Account.internal__static_D3_Account_Digest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Digest, Digest.Builder> InternalFieldAccessors { get { return global::D3.Account.Account.internal__static_D3_Account_Digest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Digest prototype) { return new Builder().MergeFrom(prototype); }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public static class Types {
+      public enum Flags { HARDCORE_HERO_UNLOCKED = 1, }
+    }
+    public bool HasVersion { get { return Has(0); } }
+    public uint Version { get { return Get<uint>(0); } }
+    public bool HasLastPlayedHeroId { get { return Has(1); } }
+    public global::D3.OnlineService.EntityId LastPlayedHeroId { get { return Get<global::D3.OnlineService.EntityId>(1); } }
+    public bool HasBannerConfiguration { get { return Has(2); } }
+    public global::D3.Account.BannerConfiguration BannerConfiguration { get { return Get<global::D3.Account.BannerConfiguration>(2); } }
+    public bool HasFlags { get { return Has(3); } }
+    public uint Flags { get { return Get<uint>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Digest, Builder> {
+      public uint Version { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetVersion(uint value) { return Set(0, value); }
+      public Builder ClearVersion() { return Clear(0); }
+      public global::D3.OnlineService.EntityId LastPlayedHeroId { get { return Get<global::D3.OnlineService.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetLastPlayedHeroId(global::D3.OnlineService.EntityId value) { return Set(1, value); }
+      public Builder ClearLastPlayedHeroId() { return Clear(1); }
+      public global::D3.Account.BannerConfiguration BannerConfiguration { get { return Get<global::D3.Account.BannerConfiguration>(2); } set { Set(2, value); } }
+      public Builder SetBannerConfiguration(global::D3.Account.BannerConfiguration value) { return Set(2, value); }
+      public Builder ClearBannerConfiguration() { return Clear(2); }
+      public uint Flags { get { return Get<uint>(3); } set { Set(3, value); } }
+      public Builder SetFlags(uint value) { return Set(3, value); }
+      public Builder ClearFlags() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SavedDefinition : pb::GeneratedMessage<SavedDefinition, SavedDefinition.Builder> {
+    public static SavedDefinition DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Account.Account.internal__static_D3_Account_SavedDefinition__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SavedDefinition, SavedDefinition.Builder> InternalFieldAccessors { get { return global::D3.Account.Account.internal__static_D3_Account_SavedDefinition__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SavedDefinition prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasVersion { get { return Has(0); } }
+    public uint Version { get { return Get<uint>(0); } }
+    public bool HasDigest { get { return Has(1); } }
+    public global::D3.Account.Digest Digest { get { return Get<global::D3.Account.Digest>(1); } }
+    public bool HasSavedAttributes { get { return Has(2); } }
+    public global::D3.AttributeSerializer.SavedAttributes SavedAttributes { get { return Get<global::D3.AttributeSerializer.SavedAttributes>(2); } }
+    public bool HasNormalSharedSavedItems { get { return Has(3); } }
+    public global::D3.Items.ItemList NormalSharedSavedItems { get { return Get<global::D3.Items.ItemList>(3); } }
+    public bool HasHardcoreSharedSavedItems { get { return Has(4); } }
+    public global::D3.Items.ItemList HardcoreSharedSavedItems { get { return Get<global::D3.Items.ItemList>(4); } }
+    public bool HasCrafterSavedData { get { return Has(5); } }
+    public global::D3.ItemCrafting.CrafterSavedData CrafterSavedData { get { return Get<global::D3.ItemCrafting.CrafterSavedData>(5); } }
+    public scg::IList<int> SeenTutorialsList { get { return List<int>(6); } }
+    public int SeenTutorialsCount { get { return SeenTutorialsList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SavedDefinition, Builder> {
+      public uint Version { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetVersion(uint value) { return Set(0, value); }
+      public Builder ClearVersion() { return Clear(0); }
+      public global::D3.Account.Digest Digest { get { return Get<global::D3.Account.Digest>(1); } set { Set(1, value); } }
+      public Builder SetDigest(global::D3.Account.Digest value) { return Set(1, value); }
+      public Builder ClearDigest() { return Clear(1); }
+      public global::D3.AttributeSerializer.SavedAttributes SavedAttributes { get { return Get<global::D3.AttributeSerializer.SavedAttributes>(2); } set { Set(2, value); } }
+      public Builder SetSavedAttributes(global::D3.AttributeSerializer.SavedAttributes value) { return Set(2, value); }
+      public Builder ClearSavedAttributes() { return Clear(2); }
+      public global::D3.Items.ItemList NormalSharedSavedItems { get { return Get<global::D3.Items.ItemList>(3); } set { Set(3, value); } }
+      public Builder SetNormalSharedSavedItems(global::D3.Items.ItemList value) { return Set(3, value); }
+      public Builder ClearNormalSharedSavedItems() { return Clear(3); }
+      public global::D3.Items.ItemList HardcoreSharedSavedItems { get { return Get<global::D3.Items.ItemList>(4); } set { Set(4, value); } }
+      public Builder SetHardcoreSharedSavedItems(global::D3.Items.ItemList value) { return Set(4, value); }
+      public Builder ClearHardcoreSharedSavedItems() { return Clear(4); }
+      public global::D3.ItemCrafting.CrafterSavedData CrafterSavedData { get { return Get<global::D3.ItemCrafting.CrafterSavedData>(5); } set { Set(5, value); } }
+      public Builder SetCrafterSavedData(global::D3.ItemCrafting.CrafterSavedData value) { return Set(5, value); }
+      public Builder ClearCrafterSavedData() { return Clear(5); }
+      public Builder AddSeenTutorials(int value) { return Add(6, value); }
+      public Builder ClearSeenTutorials() { return Clear(6); }
+    }
+  }
+}

@@ -142,3 +142,204 @@ namespace D3.GameMessage {
   }
 }
 #endregion Designer generated code
+
+namespace D3.GameMessage {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class HeroDigestList : pb::GeneratedMessage<HeroDigestList, HeroDigestList.Builder> {
+    public static HeroDigestList DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestList__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<HeroDigestList, HeroDigestList.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestList__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(HeroDigestList prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAccountId { get { return Has(0); } }
+    public global::D3.OnlineService.EntityId AccountId { get { return Get<global::D3.OnlineService.EntityId>(0); } }
+    public scg::IList<global::D3.Hero.Digest> DigestListList { get { return List<global::D3.Hero.Digest>(1); } }
+    public int DigestListCount { get { return DigestListList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<HeroDigestList, Builder> {
+      public global::D3.OnlineService.EntityId AccountId { get { return Get<global::D3.OnlineService.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAccountId(global::D3.OnlineService.EntityId value) { return Set(0, value); }
+      public Builder ClearAccountId() { return Clear(0); }
+      public Builder AddDigestList(global::D3.Hero.Digest value) { return Add(1, value); }
+      public Builder ClearDigestList() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ClientToonSettings : pb::GeneratedMessage<ClientToonSettings, ClientToonSettings.Builder> {
+    public static ClientToonSettings DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_ClientToonSettings__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ClientToonSettings, ClientToonSettings.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_ClientToonSettings__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ClientToonSettings prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasToonId { get { return Has(0); } }
+    public global::D3.OnlineService.EntityId ToonId { get { return Get<global::D3.OnlineService.EntityId>(0); } }
+    public bool HasClientToonSettings_ { get { return Has(1); } }
+    public global::D3.Client.ToonSettings ClientToonSettings_ { get { return Get<global::D3.Client.ToonSettings>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ClientToonSettings, Builder> {
+      public global::D3.OnlineService.EntityId ToonId { get { return Get<global::D3.OnlineService.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetToonId(global::D3.OnlineService.EntityId value) { return Set(0, value); }
+      public Builder ClearToonId() { return Clear(0); }
+      public global::D3.Client.ToonSettings ClientToonSettings_ { get { return Get<global::D3.Client.ToonSettings>(1); } set { Set(1, value); } }
+      public Builder SetClientToonSettings_(global::D3.Client.ToonSettings value) { return Set(1, value); }
+      public Builder ClearClientToonSettings_() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class HeroDigestListRequest : pb::GeneratedMessage<HeroDigestListRequest, HeroDigestListRequest.Builder> {
+    public static HeroDigestListRequest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestListRequest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<HeroDigestListRequest, HeroDigestListRequest.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestListRequest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(HeroDigestListRequest prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::D3.OnlineService.EntityId> ToonIdList { get { return List<global::D3.OnlineService.EntityId>(0); } }
+    public int ToonIdCount { get { return ToonIdList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<HeroDigestListRequest, Builder> {
+      public Builder AddToonId(global::D3.OnlineService.EntityId value) { return Add(0, value); }
+      public Builder ClearToonId() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class HeroDigestResponse : pb::GeneratedMessage<HeroDigestResponse, HeroDigestResponse.Builder> {
+    public static HeroDigestResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<HeroDigestResponse, HeroDigestResponse.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(HeroDigestResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasToonId { get { return Has(0); } }
+    public global::D3.OnlineService.EntityId ToonId { get { return Get<global::D3.OnlineService.EntityId>(0); } }
+    public bool HasSuccess { get { return Has(1); } }
+    public bool Success { get { return Get<bool>(1); } }
+    public bool HasHeroDigest { get { return Has(2); } }
+    public global::D3.Hero.Digest HeroDigest { get { return Get<global::D3.Hero.Digest>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<HeroDigestResponse, Builder> {
+      public global::D3.OnlineService.EntityId ToonId { get { return Get<global::D3.OnlineService.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetToonId(global::D3.OnlineService.EntityId value) { return Set(0, value); }
+      public Builder ClearToonId() { return Clear(0); }
+      public bool Success { get { return Get<bool>(1); } set { Set(1, value); } }
+      public Builder SetSuccess(bool value) { return Set(1, value); }
+      public Builder ClearSuccess() { return Clear(1); }
+      public global::D3.Hero.Digest HeroDigest { get { return Get<global::D3.Hero.Digest>(2); } set { Set(2, value); } }
+      public Builder SetHeroDigest(global::D3.Hero.Digest value) { return Set(2, value); }
+      public Builder ClearHeroDigest() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class HeroDigestListResponse : pb::GeneratedMessage<HeroDigestListResponse, HeroDigestListResponse.Builder> {
+    public static HeroDigestListResponse DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestListResponse__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<HeroDigestListResponse, HeroDigestListResponse.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestListResponse__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(HeroDigestListResponse prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::D3.GameMessage.HeroDigestResponse> DigestListList { get { return List<global::D3.GameMessage.HeroDigestResponse>(0); } }
+    public int DigestListCount { get { return DigestListList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<HeroDigestListResponse, Builder> {
+      public Builder AddDigestList(global::D3.GameMessage.HeroDigestResponse value) { return Add(0, value); }
+      public Builder ClearDigestList() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class PlayerBanner : pb::GeneratedMessage<PlayerBanner, PlayerBanner.Builder> {
+    public static PlayerBanner DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_PlayerBanner__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<PlayerBanner, PlayerBanner.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_PlayerBanner__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(PlayerBanner prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPlayerIndex { get { return Has(0); } }
+    public uint PlayerIndex { get { return Get<uint>(0); } }
+    public bool HasBanner { get { return Has(1); } }
+    public global::D3.Account.BannerConfiguration Banner { get { return Get<global::D3.Account.BannerConfiguration>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<PlayerBanner, Builder> {
+      public uint PlayerIndex { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetPlayerIndex(uint value) { return Set(0, value); }
+      public Builder ClearPlayerIndex() { return Clear(0); }
+      public global::D3.Account.BannerConfiguration Banner { get { return Get<global::D3.Account.BannerConfiguration>(1); } set { Set(1, value); } }
+      public Builder SetBanner(global::D3.Account.BannerConfiguration value) { return Set(1, value); }
+      public Builder ClearBanner() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SaveBannerConfiguration : pb::GeneratedMessage<SaveBannerConfiguration, SaveBannerConfiguration.Builder> {
+    public static SaveBannerConfiguration DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_SaveBannerConfiguration__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SaveBannerConfiguration, SaveBannerConfiguration.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_SaveBannerConfiguration__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SaveBannerConfiguration prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasBanner { get { return Has(0); } }
+    public global::D3.Account.BannerConfiguration Banner { get { return Get<global::D3.Account.BannerConfiguration>(0); } }
+    public bool HasSlotIndex { get { return Has(1); } }
+    public uint SlotIndex { get { return Get<uint>(1); } }
+    public bool HasMakeActive { get { return Has(2); } }
+    public bool MakeActive { get { return Get<bool>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SaveBannerConfiguration, Builder> {
+      public global::D3.Account.BannerConfiguration Banner { get { return Get<global::D3.Account.BannerConfiguration>(0); } set { Set(0, value); } }
+      public Builder SetBanner(global::D3.Account.BannerConfiguration value) { return Set(0, value); }
+      public Builder ClearBanner() { return Clear(0); }
+      public uint SlotIndex { get { return Get<uint>(1); } set { Set(1, value); } }
+      public Builder SetSlotIndex(uint value) { return Set(1, value); }
+      public Builder ClearSlotIndex() { return Clear(1); }
+      public bool MakeActive { get { return Get<bool>(2); } set { Set(2, value); } }
+      public Builder SetMakeActive(bool value) { return Set(2, value); }
+      public Builder ClearMakeActive() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class HeroDigestBanner : pb::GeneratedMessage<HeroDigestBanner, HeroDigestBanner.Builder> {
+    public static HeroDigestBanner DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestBanner__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<HeroDigestBanner, HeroDigestBanner.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_HeroDigestBanner__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(HeroDigestBanner prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasHeroDigest { get { return Has(0); } }
+    public global::D3.Hero.Digest HeroDigest { get { return Get<global::D3.Hero.Digest>(0); } }
+    public bool HasBanner { get { return Has(1); } }
+    public global::D3.Account.BannerConfiguration Banner { get { return Get<global::D3.Account.BannerConfiguration>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<HeroDigestBanner, Builder> {
+      public global::D3.Hero.Digest HeroDigest { get { return Get<global::D3.Hero.Digest>(0); } set { Set(0, value); } }
+      public Builder SetHeroDigest(global::D3.Hero.Digest value) { return Set(0, value); }
+      public Builder ClearHeroDigest() { return Clear(0); }
+      public global::D3.Account.BannerConfiguration Banner { get { return Get<global::D3.Account.BannerConfiguration>(1); } set { Set(1, value); } }
+      public Builder SetBanner(global::D3.Account.BannerConfiguration value) { return Set(1, value); }
+      public Builder ClearBanner() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class GameCurrentPlayers : pb::GeneratedMessage<GameCurrentPlayers, GameCurrentPlayers.Builder> {
+    public static GameCurrentPlayers DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_GameCurrentPlayers__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<GameCurrentPlayers, GameCurrentPlayers.Builder> InternalFieldAccessors { get { return global::D3.GameMessage.GameMessage.internal__static_D3_GameMessage_GameCurrentPlayers__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(GameCurrentPlayers prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::D3.GameMessage.HeroDigestBanner> PlayersList { get { return List<global::D3.GameMessage.HeroDigestBanner>(0); } }
+    public int PlayersCount { get { return PlayersList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<GameCurrentPlayers, Builder> {
+      public Builder AddPlayers(global::D3.GameMessage.HeroDigestBanner value) { return Add(0, value); }
+      public Builder ClearPlayers() { return Clear(0); }
+    }
+  }
+}

@@ -235,3 +235,521 @@ namespace D3.Hero {
 }
 
 #endregion Designer generated code
+
+namespace D3.Hero {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class VisualItem : pb::GeneratedMessage<VisualItem, VisualItem.Builder> {
+    public static VisualItem DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_VisualItem__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<VisualItem, VisualItem.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_VisualItem__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(VisualItem prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasGbid { get { return Has(0); } }
+    public int Gbid { get { return Get<int>(0); } }
+    public bool HasDyeType { get { return Has(1); } }
+    public int DyeType { get { return Get<int>(1); } }
+    public bool HasItemEffectType { get { return Has(2); } }
+    public int ItemEffectType { get { return Get<int>(2); } }
+    public bool HasEffectLevel { get { return Has(3); } }
+    public int EffectLevel { get { return Get<int>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<VisualItem, Builder> {
+      public int Gbid { get { return Get<int>(0); } set { Set(0, value); } }
+      public Builder SetGbid(int value) { return Set(0, value); }
+      public Builder ClearGbid() { return Clear(0); }
+      public int DyeType { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetDyeType(int value) { return Set(1, value); }
+      public Builder ClearDyeType() { return Clear(1); }
+      public int ItemEffectType { get { return Get<int>(2); } set { Set(2, value); } }
+      public Builder SetItemEffectType(int value) { return Set(2, value); }
+      public Builder ClearItemEffectType() { return Clear(2); }
+      public int EffectLevel { get { return Get<int>(3); } set { Set(3, value); } }
+      public Builder SetEffectLevel(int value) { return Set(3, value); }
+      public Builder ClearEffectLevel() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class VisualEquipment : pb::GeneratedMessage<VisualEquipment, VisualEquipment.Builder> {
+    public static VisualEquipment DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_VisualEquipment__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<VisualEquipment, VisualEquipment.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_VisualEquipment__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(VisualEquipment prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::D3.Hero.VisualItem> VisualItemList { get { return List<global::D3.Hero.VisualItem>(0); } }
+    public int VisualItemCount { get { return VisualItemList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<VisualEquipment, Builder> {
+      public Builder AddVisualItem(global::D3.Hero.VisualItem value) { return Add(0, value); }
+      public Builder ClearVisualItem() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QuestHistoryEntry : pb::GeneratedMessage<QuestHistoryEntry, QuestHistoryEntry.Builder> {
+    public static QuestHistoryEntry DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_QuestHistoryEntry__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QuestHistoryEntry, QuestHistoryEntry.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_QuestHistoryEntry__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QuestHistoryEntry prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSnoQuest { get { return Has(0); } }
+    public int SnoQuest { get { return Get<int>(0); } }
+    public bool HasDifficulty { get { return Has(1); } }
+    public int Difficulty { get { return Get<int>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QuestHistoryEntry, Builder> {
+      public int SnoQuest { get { return Get<int>(0); } set { Set(0, value); } }
+      public Builder SetSnoQuest(int value) { return Set(0, value); }
+      public Builder ClearSnoQuest() { return Clear(0); }
+      public int Difficulty { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetDifficulty(int value) { return Set(1, value); }
+      public Builder ClearDifficulty() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class QuestRewardHistoryEntry : pb::GeneratedMessage<QuestRewardHistoryEntry, QuestRewardHistoryEntry.Builder> {
+    public static QuestRewardHistoryEntry DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_QuestRewardHistoryEntry__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<QuestRewardHistoryEntry, QuestRewardHistoryEntry.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_QuestRewardHistoryEntry__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(QuestRewardHistoryEntry prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSnoQuest { get { return Has(0); } }
+    public int SnoQuest { get { return Get<int>(0); } }
+    public bool HasStepUid { get { return Has(1); } }
+    public int StepUid { get { return Get<int>(1); } }
+    public bool HasDifficulty { get { return Has(2); } }
+    public int Difficulty { get { return Get<int>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<QuestRewardHistoryEntry, Builder> {
+      public int SnoQuest { get { return Get<int>(0); } set { Set(0, value); } }
+      public Builder SetSnoQuest(int value) { return Set(0, value); }
+      public Builder ClearSnoQuest() { return Clear(0); }
+      public int StepUid { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetStepUid(int value) { return Set(1, value); }
+      public Builder ClearStepUid() { return Clear(1); }
+      public int Difficulty { get { return Get<int>(2); } set { Set(2, value); } }
+      public Builder SetDifficulty(int value) { return Set(2, value); }
+      public Builder ClearDifficulty() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Digest : pb::GeneratedMessage<Digest, Digest.Builder> {
+    public static Digest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_Digest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Digest, Digest.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_Digest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Digest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasVersion { get { return Has(0); } }
+    public uint Version { get { return Get<uint>(0); } }
+    public bool HasHeroId { get { return Has(1); } }
+    public global::D3.OnlineService.EntityId HeroId { get { return Get<global::D3.OnlineService.EntityId>(1); } }
+    public bool HasHeroName { get { return Has(2); } }
+    public string HeroName { get { return Get<string>(2); } }
+    public bool HasGbidClass { get { return Has(3); } }
+    public int GbidClass { get { return Get<int>(3); } }
+    public bool HasLevel { get { return Has(4); } }
+    public int Level { get { return Get<int>(4); } }
+    public bool HasPlayerFlags { get { return Has(5); } }
+    public uint PlayerFlags { get { return Get<uint>(5); } }
+    public bool HasVisualEquipment { get { return Has(6); } }
+    public global::D3.Hero.VisualEquipment VisualEquipment { get { return Get<global::D3.Hero.VisualEquipment>(6); } }
+    public scg::IList<global::D3.Hero.QuestHistoryEntry> QuestHistoryList { get { return List<global::D3.Hero.QuestHistoryEntry>(7); } }
+    public int QuestHistoryCount { get { return QuestHistoryList.Count; } }
+    public bool HasLastPlayedAct { get { return Has(8); } }
+    public int LastPlayedAct { get { return Get<int>(8); } }
+    public bool HasHighestUnlockedAct { get { return Has(9); } }
+    public int HighestUnlockedAct { get { return Get<int>(9); } }
+    public bool HasLastPlayedDifficulty { get { return Has(10); } }
+    public int LastPlayedDifficulty { get { return Get<int>(10); } }
+    public bool HasHighestUnlockedDifficulty { get { return Has(11); } }
+    public int HighestUnlockedDifficulty { get { return Get<int>(11); } }
+    public bool HasLastPlayedQuest { get { return Has(12); } }
+    public int LastPlayedQuest { get { return Get<int>(12); } }
+    public bool HasLastPlayedQuestStep { get { return Has(13); } }
+    public int LastPlayedQuestStep { get { return Get<int>(13); } }
+    public bool HasTimePlayed { get { return Has(14); } }
+    public uint TimePlayed { get { return Get<uint>(14); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Digest, Builder> {
+      public uint Version { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetVersion(uint value) { return Set(0, value); }
+      public Builder ClearVersion() { return Clear(0); }
+      public global::D3.OnlineService.EntityId HeroId { get { return Get<global::D3.OnlineService.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetHeroId(global::D3.OnlineService.EntityId value) { return Set(1, value); }
+      public Builder ClearHeroId() { return Clear(1); }
+      public string HeroName { get { return Get<string>(2); } set { Set(2, value); } }
+      public Builder SetHeroName(string value) { return Set(2, value); }
+      public Builder ClearHeroName() { return Clear(2); }
+      public int GbidClass { get { return Get<int>(3); } set { Set(3, value); } }
+      public Builder SetGbidClass(int value) { return Set(3, value); }
+      public Builder ClearGbidClass() { return Clear(3); }
+      public int Level { get { return Get<int>(4); } set { Set(4, value); } }
+      public Builder SetLevel(int value) { return Set(4, value); }
+      public Builder ClearLevel() { return Clear(4); }
+      public uint PlayerFlags { get { return Get<uint>(5); } set { Set(5, value); } }
+      public Builder SetPlayerFlags(uint value) { return Set(5, value); }
+      public Builder ClearPlayerFlags() { return Clear(5); }
+      public global::D3.Hero.VisualEquipment VisualEquipment { get { return Get<global::D3.Hero.VisualEquipment>(6); } set { Set(6, value); } }
+      public Builder SetVisualEquipment(global::D3.Hero.VisualEquipment value) { return Set(6, value); }
+      public Builder ClearVisualEquipment() { return Clear(6); }
+      public Builder AddQuestHistory(global::D3.Hero.QuestHistoryEntry value) { return Add(7, value); }
+      public Builder ClearQuestHistory() { return Clear(7); }
+      public int LastPlayedAct { get { return Get<int>(8); } set { Set(8, value); } }
+      public Builder SetLastPlayedAct(int value) { return Set(8, value); }
+      public Builder ClearLastPlayedAct() { return Clear(8); }
+      public int HighestUnlockedAct { get { return Get<int>(9); } set { Set(9, value); } }
+      public Builder SetHighestUnlockedAct(int value) { return Set(9, value); }
+      public Builder ClearHighestUnlockedAct() { return Clear(9); }
+      public int LastPlayedDifficulty { get { return Get<int>(10); } set { Set(10, value); } }
+      public Builder SetLastPlayedDifficulty(int value) { return Set(10, value); }
+      public Builder ClearLastPlayedDifficulty() { return Clear(10); }
+      public int HighestUnlockedDifficulty { get { return Get<int>(11); } set { Set(11, value); } }
+      public Builder SetHighestUnlockedDifficulty(int value) { return Set(11, value); }
+      public Builder ClearHighestUnlockedDifficulty() { return Clear(11); }
+      public int LastPlayedQuest { get { return Get<int>(12); } set { Set(12, value); } }
+      public Builder SetLastPlayedQuest(int value) { return Set(12, value); }
+      public Builder ClearLastPlayedQuest() { return Clear(12); }
+      public int LastPlayedQuestStep { get { return Get<int>(13); } set { Set(13, value); } }
+      public Builder SetLastPlayedQuestStep(int value) { return Set(13, value); }
+      public Builder ClearLastPlayedQuestStep() { return Clear(13); }
+      public uint TimePlayed { get { return Get<uint>(14); } set { Set(14, value); } }
+      public Builder SetTimePlayed(uint value) { return Set(14, value); }
+      public Builder ClearTimePlayed() { return Clear(14); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class HotbarButtonData : pb::GeneratedMessage<HotbarButtonData, HotbarButtonData.Builder> {
+    public static HotbarButtonData DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_HotbarButtonData__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<HotbarButtonData, HotbarButtonData.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_HotbarButtonData__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(HotbarButtonData prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSnoPower { get { return Has(0); } }
+    public int SnoPower { get { return Get<int>(0); } }
+    public bool HasGbidItem { get { return Has(1); } }
+    public int GbidItem { get { return Get<int>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<HotbarButtonData, Builder> {
+      public int SnoPower { get { return Get<int>(0); } set { Set(0, value); } }
+      public Builder SetSnoPower(int value) { return Set(0, value); }
+      public Builder ClearSnoPower() { return Clear(0); }
+      public int GbidItem { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetGbidItem(int value) { return Set(1, value); }
+      public Builder ClearGbidItem() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SkillKeyMapping : pb::GeneratedMessage<SkillKeyMapping, SkillKeyMapping.Builder> {
+    public static SkillKeyMapping DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SkillKeyMapping__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SkillKeyMapping, SkillKeyMapping.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SkillKeyMapping__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SkillKeyMapping prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSnoPower { get { return Has(0); } }
+    public int SnoPower { get { return Get<int>(0); } }
+    public bool HasIdHotkey { get { return Has(1); } }
+    public int IdHotkey { get { return Get<int>(1); } }
+    public bool HasSkillButton { get { return Has(2); } }
+    public int SkillButton { get { return Get<int>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SkillKeyMapping, Builder> {
+      public int SnoPower { get { return Get<int>(0); } set { Set(0, value); } }
+      public Builder SetSnoPower(int value) { return Set(0, value); }
+      public Builder ClearSnoPower() { return Clear(0); }
+      public int IdHotkey { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetIdHotkey(int value) { return Set(1, value); }
+      public Builder ClearIdHotkey() { return Clear(1); }
+      public int SkillButton { get { return Get<int>(2); } set { Set(2, value); } }
+      public Builder SetSkillButton(int value) { return Set(2, value); }
+      public Builder ClearSkillButton() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SavedQuest : pb::GeneratedMessage<SavedQuest, SavedQuest.Builder> {
+    public static SavedQuest DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavedQuest__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SavedQuest, SavedQuest.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavedQuest__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SavedQuest prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSnoQuest { get { return Has(0); } }
+    public int SnoQuest { get { return Get<int>(0); } }
+    public bool HasDifficulty { get { return Has(1); } }
+    public int Difficulty { get { return Get<int>(1); } }
+    public bool HasCurrentStepUid { get { return Has(2); } }
+    public int CurrentStepUid { get { return Get<int>(2); } }
+    public scg::IList<int> ObjectiveStateList { get { return List<int>(3); } }
+    public int ObjectiveStateCount { get { return ObjectiveStateList.Count; } }
+    public scg::IList<int> FailureConditionStateList { get { return List<int>(4); } }
+    public int FailureConditionStateCount { get { return FailureConditionStateList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SavedQuest, Builder> {
+      public int SnoQuest { get { return Get<int>(0); } set { Set(0, value); } }
+      public Builder SetSnoQuest(int value) { return Set(0, value); }
+      public Builder ClearSnoQuest() { return Clear(0); }
+      public int Difficulty { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetDifficulty(int value) { return Set(1, value); }
+      public Builder ClearDifficulty() { return Clear(1); }
+      public int CurrentStepUid { get { return Get<int>(2); } set { Set(2, value); } }
+      public Builder SetCurrentStepUid(int value) { return Set(2, value); }
+      public Builder ClearCurrentStepUid() { return Clear(2); }
+      public Builder AddObjectiveState(int value) { return Add(3, value); }
+      public Builder ClearObjectiveState() { return Clear(3); }
+      public Builder AddFailureConditionState(int value) { return Add(4, value); }
+      public Builder ClearFailureConditionState() { return Clear(4); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class LearnedLore : pb::GeneratedMessage<LearnedLore, LearnedLore.Builder> {
+    public static LearnedLore DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_LearnedLore__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<LearnedLore, LearnedLore.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_LearnedLore__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(LearnedLore prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<int> SnoLoreLearnedList { get { return List<int>(0); } }
+    public int SnoLoreLearnedCount { get { return SnoLoreLearnedList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<LearnedLore, Builder> {
+      public Builder AddSnoLoreLearned(int value) { return Add(0, value); }
+      public Builder ClearSnoLoreLearned() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SavedConversations : pb::GeneratedMessage<SavedConversations, SavedConversations.Builder> {
+    public static SavedConversations DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavedConversations__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SavedConversations, SavedConversations.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavedConversations__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SavedConversations prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasPlayedConversationsBitfield { get { return Has(0); } }
+    public pb::ByteString PlayedConversationsBitfield { get { return Get<pb::ByteString>(0); } }
+    public scg::IList<int> SnoSavedConversationsList { get { return List<int>(1); } }
+    public int SnoSavedConversationsCount { get { return SnoSavedConversationsList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SavedConversations, Builder> {
+      public pb::ByteString PlayedConversationsBitfield { get { return Get<pb::ByteString>(0); } set { Set(0, value); } }
+      public Builder SetPlayedConversationsBitfield(pb::ByteString value) { return Set(0, value); }
+      public Builder ClearPlayedConversationsBitfield() { return Clear(0); }
+      public Builder AddSnoSavedConversations(int value) { return Add(1, value); }
+      public Builder ClearSnoSavedConversations() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SavePointData_Proto : pb::GeneratedMessage<SavePointData_Proto, SavePointData_Proto.Builder> {
+    public static SavePointData_Proto DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavePointData_Proto__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SavePointData_Proto, SavePointData_Proto.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavePointData_Proto__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SavePointData_Proto prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSnoWorld { get { return Has(0); } }
+    public int SnoWorld { get { return Get<int>(0); } }
+    public bool HasSavepointNumber { get { return Has(1); } }
+    public int SavepointNumber { get { return Get<int>(1); } }
+    public bool HasCreatesPortal { get { return Has(2); } }
+    public uint CreatesPortal { get { return Get<uint>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SavePointData_Proto, Builder> {
+      public int SnoWorld { get { return Get<int>(0); } set { Set(0, value); } }
+      public Builder SetSnoWorld(int value) { return Set(0, value); }
+      public Builder ClearSnoWorld() { return Clear(0); }
+      public int SavepointNumber { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetSavepointNumber(int value) { return Set(1, value); }
+      public Builder ClearSavepointNumber() { return Clear(1); }
+      public uint CreatesPortal { get { return Get<uint>(2); } set { Set(2, value); } }
+      public Builder SetCreatesPortal(uint value) { return Set(2, value); }
+      public Builder ClearCreatesPortal() { return Clear(2); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SavedData : pb::GeneratedMessage<SavedData, SavedData.Builder> {
+    public static SavedData DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavedData__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SavedData, SavedData.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavedData__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SavedData prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::D3.Hero.HotbarButtonData> HotbarButtonAssignmentsList { get { return List<global::D3.Hero.HotbarButtonData>(0); } }
+    public int HotbarButtonAssignmentsCount { get { return HotbarButtonAssignmentsList.Count; } }
+    public scg::IList<global::D3.Hero.SkillKeyMapping> SkillKeyMapList { get { return List<global::D3.Hero.SkillKeyMapping>(1); } }
+    public int SkillKeyMapCount { get { return SkillKeyMapList.Count; } }
+    public bool HasTimePlayed { get { return Has(2); } }
+    public uint TimePlayed { get { return Get<uint>(2); } }
+    public bool HasActivatedWaypoints { get { return Has(3); } }
+    public uint ActivatedWaypoints { get { return Get<uint>(3); } }
+    public bool HasHirelingSavedData { get { return Has(4); } }
+    public global::D3.Hireling.SavedData HirelingSavedData { get { return Get<global::D3.Hireling.SavedData>(4); } }
+    public bool HasLastLevelTime { get { return Has(5); } }
+    public uint LastLevelTime { get { return Get<uint>(5); } }
+    public bool HasLearnedLore { get { return Has(6); } }
+    public global::D3.Hero.LearnedLore LearnedLore { get { return Get<global::D3.Hero.LearnedLore>(6); } }
+    public bool HasSavedConversations { get { return Has(7); } }
+    public global::D3.Hero.SavedConversations SavedConversations { get { return Get<global::D3.Hero.SavedConversations>(7); } }
+    public scg::IList<int> SnoActiveSkillsList { get { return List<int>(8); } }
+    public int SnoActiveSkillsCount { get { return SnoActiveSkillsList.Count; } }
+    public scg::IList<int> SnoTraitsList { get { return List<int>(9); } }
+    public int SnoTraitsCount { get { return SnoTraitsList.Count; } }
+    public scg::IList<int> SeenTutorialsList { get { return List<int>(10); } }
+    public int SeenTutorialsCount { get { return SeenTutorialsList.Count; } }
+    public bool HasSavePoint { get { return Has(11); } }
+    public global::D3.Hero.SavePointData_Proto SavePoint { get { return Get<global::D3.Hero.SavePointData_Proto>(11); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SavedData, Builder> {
+      public Builder AddHotbarButtonAssignments(global::D3.Hero.HotbarButtonData value) { return Add(0, value); }
+      public Builder ClearHotbarButtonAssignments() { return Clear(0); }
+      public Builder AddSkillKeyMap(global::D3.Hero.SkillKeyMapping value) { return Add(1, value); }
+      public Builder ClearSkillKeyMap() { return Clear(1); }
+      public uint TimePlayed { get { return Get<uint>(2); } set { Set(2, value); } }
+      public Builder SetTimePlayed(uint value) { return Set(2, value); }
+      public Builder ClearTimePlayed() { return Clear(2); }
+      public uint ActivatedWaypoints { get { return Get<uint>(3); } set { Set(3, value); } }
+      public Builder SetActivatedWaypoints(uint value) { return Set(3, value); }
+      public Builder ClearActivatedWaypoints() { return Clear(3); }
+      public global::D3.Hireling.SavedData HirelingSavedData { get { return Get<global::D3.Hireling.SavedData>(4); } set { Set(4, value); } }
+      public Builder SetHirelingSavedData(global::D3.Hireling.SavedData value) { return Set(4, value); }
+      public Builder ClearHirelingSavedData() { return Clear(4); }
+      public uint LastLevelTime { get { return Get<uint>(5); } set { Set(5, value); } }
+      public Builder SetLastLevelTime(uint value) { return Set(5, value); }
+      public Builder ClearLastLevelTime() { return Clear(5); }
+      public global::D3.Hero.LearnedLore LearnedLore { get { return Get<global::D3.Hero.LearnedLore>(6); } set { Set(6, value); } }
+      public Builder SetLearnedLore(global::D3.Hero.LearnedLore value) { return Set(6, value); }
+      public Builder ClearLearnedLore() { return Clear(6); }
+      public global::D3.Hero.SavedConversations SavedConversations { get { return Get<global::D3.Hero.SavedConversations>(7); } set { Set(7, value); } }
+      public Builder SetSavedConversations(global::D3.Hero.SavedConversations value) { return Set(7, value); }
+      public Builder ClearSavedConversations() { return Clear(7); }
+      public Builder AddSnoActiveSkills(int value) { return Add(8, value); }
+      public Builder ClearSnoActiveSkills() { return Clear(8); }
+      public Builder AddSnoTraits(int value) { return Add(9, value); }
+      public Builder ClearSnoTraits() { return Clear(9); }
+      public Builder AddSeenTutorials(int value) { return Add(10, value); }
+      public Builder ClearSeenTutorials() { return Clear(10); }
+      public global::D3.Hero.SavePointData_Proto SavePoint { get { return Get<global::D3.Hero.SavePointData_Proto>(11); } set { Set(11, value); } }
+      public Builder SetSavePoint(global::D3.Hero.SavePointData_Proto value) { return Set(11, value); }
+      public Builder ClearSavePoint() { return Clear(11); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Timestamps : pb::GeneratedMessage<Timestamps, Timestamps.Builder> {
+    public static Timestamps DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_Timestamps__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Timestamps, Timestamps.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_Timestamps__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Timestamps prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasCreateTime { get { return Has(0); } }
+    public long CreateTime { get { return Get<long>(0); } }
+    public bool HasDeleteTime { get { return Has(1); } }
+    public long DeleteTime { get { return Get<long>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Timestamps, Builder> {
+      public long CreateTime { get { return Get<long>(0); } set { Set(0, value); } }
+      public Builder SetCreateTime(long value) { return Set(0, value); }
+      public Builder ClearCreateTime() { return Clear(0); }
+      public long DeleteTime { get { return Get<long>(1); } set { Set(1, value); } }
+      public Builder SetDeleteTime(long value) { return Set(1, value); }
+      public Builder ClearDeleteTime() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SavedDefinition : pb::GeneratedMessage<SavedDefinition, SavedDefinition.Builder> {
+    public static SavedDefinition DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavedDefinition__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SavedDefinition, SavedDefinition.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_SavedDefinition__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SavedDefinition prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasVersion { get { return Has(0); } }
+    public uint Version { get { return Get<uint>(0); } }
+    public bool HasDigest { get { return Has(1); } }
+    public global::D3.Hero.Digest Digest { get { return Get<global::D3.Hero.Digest>(1); } }
+    public bool HasSavedAttributes { get { return Has(2); } }
+    public global::D3.AttributeSerializer.SavedAttributes SavedAttributes { get { return Get<global::D3.AttributeSerializer.SavedAttributes>(2); } }
+    public bool HasSavedData { get { return Has(3); } }
+    public global::D3.Hero.SavedData SavedData { get { return Get<global::D3.Hero.SavedData>(3); } }
+    public scg::IList<global::D3.Hero.SavedQuest> SavedQuestList { get { return List<global::D3.Hero.SavedQuest>(4); } }
+    public int SavedQuestCount { get { return SavedQuestList.Count; } }
+    public bool HasItems { get { return Has(5); } }
+    public global::D3.Items.ItemList Items { get { return Get<global::D3.Items.ItemList>(5); } }
+    public scg::IList<global::D3.Hero.QuestRewardHistoryEntry> QuestRewardHistoryList { get { return List<global::D3.Hero.QuestRewardHistoryEntry>(6); } }
+    public int QuestRewardHistoryCount { get { return QuestRewardHistoryList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SavedDefinition, Builder> {
+      public uint Version { get { return Get<uint>(0); } set { Set(0, value); } }
+      public Builder SetVersion(uint value) { return Set(0, value); }
+      public Builder ClearVersion() { return Clear(0); }
+      public global::D3.Hero.Digest Digest { get { return Get<global::D3.Hero.Digest>(1); } set { Set(1, value); } }
+      public Builder SetDigest(global::D3.Hero.Digest value) { return Set(1, value); }
+      public Builder ClearDigest() { return Clear(1); }
+      public global::D3.AttributeSerializer.SavedAttributes SavedAttributes { get { return Get<global::D3.AttributeSerializer.SavedAttributes>(2); } set { Set(2, value); } }
+      public Builder SetSavedAttributes(global::D3.AttributeSerializer.SavedAttributes value) { return Set(2, value); }
+      public Builder ClearSavedAttributes() { return Clear(2); }
+      public global::D3.Hero.SavedData SavedData { get { return Get<global::D3.Hero.SavedData>(3); } set { Set(3, value); } }
+      public Builder SetSavedData(global::D3.Hero.SavedData value) { return Set(3, value); }
+      public Builder ClearSavedData() { return Clear(3); }
+      public Builder AddSavedQuest(global::D3.Hero.SavedQuest value) { return Add(4, value); }
+      public Builder ClearSavedQuest() { return Clear(4); }
+      public global::D3.Items.ItemList Items { get { return Get<global::D3.Items.ItemList>(5); } set { Set(5, value); } }
+      public Builder SetItems(global::D3.Items.ItemList value) { return Set(5, value); }
+      public Builder ClearItems() { return Clear(5); }
+      public Builder AddQuestRewardHistory(global::D3.Hero.QuestRewardHistoryEntry value) { return Add(6, value); }
+      public Builder ClearQuestRewardHistory() { return Clear(6); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class NameSequence : pb::GeneratedMessage<NameSequence, NameSequence.Builder> {
+    public static NameSequence DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_NameSequence__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<NameSequence, NameSequence.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_NameSequence__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(NameSequence prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasSequence { get { return Has(0); } }
+    public long Sequence { get { return Get<long>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<NameSequence, Builder> {
+      public long Sequence { get { return Get<long>(0); } set { Set(0, value); } }
+      public Builder SetSequence(long value) { return Set(0, value); }
+      public Builder ClearSequence() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class NameText : pb::GeneratedMessage<NameText, NameText.Builder> {
+    public static NameText DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Hero.Hero.internal__static_D3_Hero_NameText__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<NameText, NameText.Builder> InternalFieldAccessors { get { return global::D3.Hero.Hero.internal__static_D3_Hero_NameText__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(NameText prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasName { get { return Has(0); } }
+    public string Name { get { return Get<string>(0); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<NameText, Builder> {
+      public string Name { get { return Get<string>(0); } set { Set(0, value); } }
+      public Builder SetName(string value) { return Set(0, value); }
+      public Builder ClearName() { return Clear(0); }
+    }
+  }
+}

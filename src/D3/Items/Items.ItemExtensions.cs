@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using Google.ProtocolBuffers;
 using Google.ProtocolBuffers.Descriptors;
+using FieldAccess = global::Google.ProtocolBuffers.FieldAccess;
 
 namespace D3.Items {
   #region Messages

@@ -155,3 +155,206 @@ namespace D3.Items {
 }
 
 #endregion
+
+namespace D3.Items {
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class RareItemName : pb::GeneratedMessage<RareItemName, RareItemName.Builder> {
+    public static RareItemName DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Items.Items.internal__static_D3_Items_RareItemName__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<RareItemName, RareItemName.Builder> InternalFieldAccessors { get { return global::D3.Items.Items.internal__static_D3_Items_RareItemName__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(RareItemName prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasItemNameIsPrefix { get { return Has(0); } }
+    public bool ItemNameIsPrefix { get { return Get<bool>(0); } }
+    public bool HasSnoAffixStringList { get { return Has(1); } }
+    public int SnoAffixStringList { get { return Get<int>(1); } }
+    public bool HasAffixStringListIndex { get { return Has(2); } }
+    public int AffixStringListIndex { get { return Get<int>(2); } }
+    public bool HasItemStringListIndex { get { return Has(3); } }
+    public int ItemStringListIndex { get { return Get<int>(3); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<RareItemName, Builder> {
+      public bool ItemNameIsPrefix { get { return Get<bool>(0); } set { Set(0, value); } }
+      public Builder SetItemNameIsPrefix(bool value) { return Set(0, value); }
+      public Builder ClearItemNameIsPrefix() { return Clear(0); }
+      public int SnoAffixStringList { get { return Get<int>(1); } set { Set(1, value); } }
+      public Builder SetSnoAffixStringList(int value) { return Set(1, value); }
+      public Builder ClearSnoAffixStringList() { return Clear(1); }
+      public int AffixStringListIndex { get { return Get<int>(2); } set { Set(2, value); } }
+      public Builder SetAffixStringListIndex(int value) { return Set(2, value); }
+      public Builder ClearAffixStringListIndex() { return Clear(2); }
+      public int ItemStringListIndex { get { return Get<int>(3); } set { Set(3, value); } }
+      public Builder SetItemStringListIndex(int value) { return Set(3, value); }
+      public Builder ClearItemStringListIndex() { return Clear(3); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class SavedItem : pb::GeneratedMessage<SavedItem, SavedItem.Builder> {
+    public static SavedItem DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Items.Items.internal__static_D3_Items_SavedItem__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<SavedItem, SavedItem.Builder> InternalFieldAccessors { get { return global::D3.Items.Items.internal__static_D3_Items_SavedItem__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(SavedItem prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasId { get { return Has(0); } }
+    public global::D3.OnlineService.ItemId Id { get { return Get<global::D3.OnlineService.ItemId>(0); } }
+    public bool HasOwnerEntityId { get { return Has(1); } }
+    public global::D3.OnlineService.EntityId OwnerEntityId { get { return Get<global::D3.OnlineService.EntityId>(1); } }
+    public bool HasSocketId { get { return Has(2); } }
+    public global::D3.OnlineService.ItemId SocketId { get { return Get<global::D3.OnlineService.ItemId>(2); } }
+    public bool HasHirelingClass { get { return Has(3); } }
+    public int HirelingClass { get { return Get<int>(3); } }
+    public bool HasItemSlot { get { return Has(4); } }
+    public int ItemSlot { get { return Get<int>(4); } }
+    public bool HasSquareIndex { get { return Has(5); } }
+    public int SquareIndex { get { return Get<int>(5); } }
+    public bool HasUsedSocketCount { get { return Has(6); } }
+    public uint UsedSocketCount { get { return Get<uint>(6); } }
+    public bool HasGenerator { get { return Has(7); } }
+    public global::D3.Items.Generator Generator { get { return Get<global::D3.Items.Generator>(7); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<SavedItem, Builder> {
+      public global::D3.OnlineService.ItemId Id { get { return Get<global::D3.OnlineService.ItemId>(0); } set { Set(0, value); } }
+      public Builder SetId(global::D3.OnlineService.ItemId value) { return Set(0, value); }
+      public Builder ClearId() { return Clear(0); }
+      public global::D3.OnlineService.EntityId OwnerEntityId { get { return Get<global::D3.OnlineService.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetOwnerEntityId(global::D3.OnlineService.EntityId value) { return Set(1, value); }
+      public Builder ClearOwnerEntityId() { return Clear(1); }
+      public global::D3.OnlineService.ItemId SocketId { get { return Get<global::D3.OnlineService.ItemId>(2); } set { Set(2, value); } }
+      public Builder SetSocketId(global::D3.OnlineService.ItemId value) { return Set(2, value); }
+      public Builder ClearSocketId() { return Clear(2); }
+      public int HirelingClass { get { return Get<int>(3); } set { Set(3, value); } }
+      public Builder SetHirelingClass(int value) { return Set(3, value); }
+      public Builder ClearHirelingClass() { return Clear(3); }
+      public int ItemSlot { get { return Get<int>(4); } set { Set(4, value); } }
+      public Builder SetItemSlot(int value) { return Set(4, value); }
+      public Builder ClearItemSlot() { return Clear(4); }
+      public int SquareIndex { get { return Get<int>(5); } set { Set(5, value); } }
+      public Builder SetSquareIndex(int value) { return Set(5, value); }
+      public Builder ClearSquareIndex() { return Clear(5); }
+      public uint UsedSocketCount { get { return Get<uint>(6); } set { Set(6, value); } }
+      public Builder SetUsedSocketCount(uint value) { return Set(6, value); }
+      public Builder ClearUsedSocketCount() { return Clear(6); }
+      public global::D3.Items.Generator Generator { get { return Get<global::D3.Items.Generator>(7); } set { Set(7, value); } }
+      public Builder SetGenerator(global::D3.Items.Generator value) { return Set(7, value); }
+      public Builder ClearGenerator() { return Clear(7); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class AuctionAccountInfo : pb::GeneratedMessage<AuctionAccountInfo, AuctionAccountInfo.Builder> {
+    public static AuctionAccountInfo DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Items.Items.internal__static_D3_Items_AuctionAccountInfo__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<AuctionAccountInfo, AuctionAccountInfo.Builder> InternalFieldAccessors { get { return global::D3.Items.Items.internal__static_D3_Items_AuctionAccountInfo__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(AuctionAccountInfo prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasAccountId { get { return Has(0); } }
+    public global::D3.OnlineService.EntityId AccountId { get { return Get<global::D3.OnlineService.EntityId>(0); } }
+    public bool HasEscrowId { get { return Has(1); } }
+    public global::D3.OnlineService.EntityId EscrowId { get { return Get<global::D3.OnlineService.EntityId>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<AuctionAccountInfo, Builder> {
+      public global::D3.OnlineService.EntityId AccountId { get { return Get<global::D3.OnlineService.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetAccountId(global::D3.OnlineService.EntityId value) { return Set(0, value); }
+      public Builder ClearAccountId() { return Clear(0); }
+      public global::D3.OnlineService.EntityId EscrowId { get { return Get<global::D3.OnlineService.EntityId>(1); } set { Set(1, value); } }
+      public Builder SetEscrowId(global::D3.OnlineService.EntityId value) { return Set(1, value); }
+      public Builder ClearEscrowId() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class AuctionItem : pb::GeneratedMessage<AuctionItem, AuctionItem.Builder> {
+    public static AuctionItem DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Items.Items.internal__static_D3_Items_AuctionItem__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<AuctionItem, AuctionItem.Builder> InternalFieldAccessors { get { return global::D3.Items.Items.internal__static_D3_Items_AuctionItem__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(AuctionItem prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasId { get { return Has(0); } }
+    public global::D3.OnlineService.ItemId Id { get { return Get<global::D3.OnlineService.ItemId>(0); } }
+    public bool HasGenerator { get { return Has(1); } }
+    public global::D3.Items.Generator Generator { get { return Get<global::D3.Items.Generator>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<AuctionItem, Builder> {
+      public global::D3.OnlineService.ItemId Id { get { return Get<global::D3.OnlineService.ItemId>(0); } set { Set(0, value); } }
+      public Builder SetId(global::D3.OnlineService.ItemId value) { return Set(0, value); }
+      public Builder ClearId() { return Clear(0); }
+      public global::D3.Items.Generator Generator { get { return Get<global::D3.Items.Generator>(1); } set { Set(1, value); } }
+      public Builder SetGenerator(global::D3.Items.Generator value) { return Set(1, value); }
+      public Builder ClearGenerator() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class AuctionInfo : pb::GeneratedMessage<AuctionInfo, AuctionInfo.Builder> {
+    public static AuctionInfo DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Items.Items.internal__static_D3_Items_AuctionInfo__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<AuctionInfo, AuctionInfo.Builder> InternalFieldAccessors { get { return global::D3.Items.Items.internal__static_D3_Items_AuctionInfo__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(AuctionInfo prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasId { get { return Has(0); } }
+    public global::D3.OnlineService.ItemId Id { get { return Get<global::D3.OnlineService.ItemId>(0); } }
+    public bool HasOwner { get { return Has(1); } }
+    public global::D3.Items.Ownership Owner { get { return Get<global::D3.Items.Ownership>(1); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<AuctionInfo, Builder> {
+      public global::D3.OnlineService.ItemId Id { get { return Get<global::D3.OnlineService.ItemId>(0); } set { Set(0, value); } }
+      public Builder SetId(global::D3.OnlineService.ItemId value) { return Set(0, value); }
+      public Builder ClearId() { return Clear(0); }
+      public global::D3.Items.Ownership Owner { get { return Get<global::D3.Items.Ownership>(1); } set { Set(1, value); } }
+      public Builder SetOwner(global::D3.Items.Ownership value) { return Set(1, value); }
+      public Builder ClearOwner() { return Clear(1); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class ItemList : pb::GeneratedMessage<ItemList, ItemList.Builder> {
+    public static ItemList DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Items.Items.internal__static_D3_Items_ItemList__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<ItemList, ItemList.Builder> InternalFieldAccessors { get { return global::D3.Items.Items.internal__static_D3_Items_ItemList__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(ItemList prototype) { return new Builder().MergeFrom(prototype); }
+    public scg::IList<global::D3.Items.SavedItem> ItemsList { get { return List<global::D3.Items.SavedItem>(0); } }
+    public int ItemsCount { get { return ItemsList.Count; } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<ItemList, Builder> {
+      public Builder AddItems(global::D3.Items.SavedItem value) { return Add(0, value); }
+      public Builder ClearItems() { return Clear(0); }
+    }
+  }
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed partial class Ownership : pb::GeneratedMessage<Ownership, Ownership.Builder> {
+    public static Ownership DefaultInstance { get { return Default; } }
+    public static pbd::MessageDescriptor Descriptor { get { return global::D3.Items.Items.internal__static_D3_Items_Ownership__Descriptor; } }
+    protected override pb::FieldAccess.FieldAccessorTable<Ownership, Ownership.Builder> InternalFieldAccessors { get { return global::D3.Items.Items.internal__static_D3_Items_Ownership__FieldAccessorTable; } }
+    public static Builder CreateBuilder() { return new Builder(); }
+    public static Builder CreateBuilder(Ownership prototype) { return new Builder().MergeFrom(prototype); }
+    public bool HasOwnerEntityId { get { return Has(0); } }
+    public global::D3.OnlineService.EntityId OwnerEntityId { get { return Get<global::D3.OnlineService.EntityId>(0); } }
+    public bool HasDeleteTime { get { return Has(1); } }
+    public long DeleteTime { get { return Get<long>(1); } }
+    public bool HasEscrowId { get { return Has(2); } }
+    public global::D3.OnlineService.EntityId EscrowId { get { return Get<global::D3.OnlineService.EntityId>(2); } }
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+    public sealed class Builder : pb::GeneratedBuilder<Ownership, Builder> {
+      public global::D3.OnlineService.EntityId OwnerEntityId { get { return Get<global::D3.OnlineService.EntityId>(0); } set { Set(0, value); } }
+      public Builder SetOwnerEntityId(global::D3.OnlineService.EntityId value) { return Set(0, value); }
+      public Builder ClearOwnerEntityId() { return Clear(0); }
+      public long DeleteTime { get { return Get<long>(1); } set { Set(1, value); } }
+      public Builder SetDeleteTime(long value) { return Set(1, value); }
+      public Builder ClearDeleteTime() { return Clear(1); }
+      public global::D3.OnlineService.EntityId EscrowId { get { return Get<global::D3.OnlineService.EntityId>(2); } set { Set(2, value); } }
+      public Builder SetEscrowId(global::D3.OnlineService.EntityId value) { return Set(2, value); }
+      public Builder ClearEscrowId() { return Clear(2); }
+    }
+  }
+}
