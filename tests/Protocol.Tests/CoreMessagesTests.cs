@@ -59,6 +59,33 @@ namespace Protocol.Tests {
       byte[] labelOnly = ProcessId.CreateBuilder().SetLabel(1).BuildPartial().ToByteArray();
       Assert.Throws<InvalidProtocolBufferException>(() => ProcessId.CreateBuilder().MergeFrom(labelOnly).BuildParsed());
       Assert.Equal(1u, ProcessId.CreateBuilder().MergeFrom(labelOnly).BuildPartial().Label);
+      // Bytes cut short in the middle of a field fail the parse itself.
+      Assert.Throws<InvalidProtocolBufferException>(() => Address.CreateBuilder().MergeFrom(new byte[] { 0x0A, 5, (byte) 'h' }));
+    }
+
+    [Fact]
+    public void RepeatedFieldsAreReadPackedOrOneTagEach() {
+      // imported_service_hash is declared packed: one tag, a length, then the fixed32 values.
+      BindRequest bind = BindRequest.CreateBuilder().AddImportedServiceHash(1).AddImportedServiceHash(2).Build();
+      Assert.Equal(new byte[] { 0x0A, 8, 1, 0, 0, 0, 2, 0, 0, 0 }, bind.ToByteArray());
+      BindRequest unpacked = BindRequest.CreateBuilder().MergeFrom(new byte[] { 0x0D, 1, 0, 0, 0, 0x0D, 2, 0, 0, 0 }).Build();
+      Assert.Equal(bind, unpacked);
+      // base_affixes is written one tag each, and read in the packed form too.
+      D3.Items.Generator affixes = D3.Items.Generator.CreateBuilder().MergeFrom(new byte[] { 0x1A, 8, 1, 0, 0, 0, 0xFF, 0xFF, 0xFF, 0xFF }).BuildPartial();
+      Assert.Equal(new[] { 1, -1 }, affixes.BaseAffixesList);
+    }
+
+    [Fact]
+    public void MergeOverwritesScalarsAndMergesNestedMessages() {
+      Address first = Address.CreateBuilder().SetAddress_("first").SetPort(1).SetNext(Address.CreateBuilder().SetAddress_("next").Build()).Build();
+      Address second = Address.CreateBuilder().SetAddress_("second").SetNext(Address.CreateBuilder().SetAddress_("later").SetPort(2).BuildPartial()).Build();
+      Address merged = Address.CreateBuilder(first).MergeFrom(second).Build();
+      Assert.Equal("second", merged.Address_);
+      Assert.Equal(1u, merged.Port);
+      Assert.Equal(Address.CreateBuilder().SetAddress_("later").SetPort(2).Build(), merged.Next);
+      // A message field that comes twice on the wire merges the same way.
+      byte[] twice = new byte[] { 0x1A, 2, 0x10, 7, 0x1A, 3, 0x0A, 1, (byte) 'n' };
+      Assert.Equal(Address.CreateBuilder().SetAddress_("n").SetPort(7).Build(), Address.CreateBuilder().MergeFrom(twice).BuildPartial().Next);
     }
 
     [Fact]

@@ -1,3 +1,4 @@
+using MemoryStream = System.IO.MemoryStream;
 using pritelor.protocol.storage;
 using Xunit;
 
@@ -10,6 +11,20 @@ namespace Protocol.Tests {
       Assert.Equal(operation, back);
       Assert.Equal(ScanOperation.Types.Op.IS_GREATER_THAN, back.Op);
       Assert.True(back.HasField);
+    }
+
+    [Fact]
+    public void ScanOperationsAreReadOneAfterAnotherFromAStream() {
+      byte[] first = ScanOperation.CreateBuilder().SetOp(ScanOperation.Types.Op.IS_EQUALS).SetField(Path.DefaultInstance).Build().ToByteArray();
+      byte[] second = ScanOperation.CreateBuilder().SetOp(ScanOperation.Types.Op.NOT_LESS_THAN).SetField(Path.DefaultInstance).Build().ToByteArray();
+      MemoryStream stream = new MemoryStream();
+      stream.WriteByte((byte) first.Length);
+      stream.Write(first);
+      stream.WriteByte((byte) second.Length);
+      stream.Write(second);
+      stream.Position = 0;
+      Assert.Equal(ScanOperation.Types.Op.IS_EQUALS, ScanOperation.ParseDelimitedFrom(stream).Op);
+      Assert.Equal(ScanOperation.Types.Op.NOT_LESS_THAN, ScanOperation.ParseDelimitedFrom(stream).Op);
     }
 
     [Fact]
