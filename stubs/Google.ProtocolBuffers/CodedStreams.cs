@@ -82,7 +82,8 @@ namespace Google.ProtocolBuffers {
     public static int ComputeUInt64SizeNoTag(ulong value) { return G.CodedOutputStream.ComputeUInt64Size(value); }
     public static int ComputeEnumSize(int fieldNumber, int value) { return G.CodedOutputStream.ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeEnumSize(value); }
     public static int ComputeMessageSize(int fieldNumber, IMessage value) {
-      return G.CodedOutputStream.ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeLengthSize(value.SerializedSize) + value.SerializedSize;
+      int size = value.SerializedSize;
+      return G.CodedOutputStream.ComputeTagSize(fieldNumber) + G.CodedOutputStream.ComputeLengthSize(size) + size;
     }
   }
 
@@ -105,8 +106,9 @@ namespace Google.ProtocolBuffers {
     public bool ReadEnum<T>(ref T value, out object unknown) where T : struct, global::System.Enum {
       int number = Input.ReadEnum();
       unknown = number;
-      if (!global::System.Enum.IsDefined(typeof(T), number)) return false;
-      value = (T) global::System.Enum.ToObject(typeof(T), number);
+      object known = WireFormat.EnumValue(typeof(T), number);
+      if (known == null) return false;
+      value = (T) known;
       return true;
     }
 
@@ -138,6 +140,11 @@ namespace Google.ProtocolBuffers {
   public static class WireFormat {
     public static bool IsEndGroupTag(uint tag) {
       return G.WireFormat.GetTagWireType(tag) == G.WireFormat.WireType.EndGroup;
+    }
+
+    /// <summary>The value of the enum that has this number, or null where it has none.</summary>
+    internal static object EnumValue(global::System.Type enumType, int number) {
+      return global::System.Enum.IsDefined(enumType, number) ? global::System.Enum.ToObject(enumType, number) : null;
     }
 
     internal static G.WireFormat.WireType WireTypeOf(FieldType type) {

@@ -123,11 +123,13 @@ namespace Google.ProtocolBuffers.FieldAccess {
       }
       scg::List<object> values = WireFormat.ReadValues(input.Input, tag, Field.FieldType);
       if (Field.FieldType != FieldType.Enum) return values;
-      foreach (int number in values.Where(number => !global::System.Enum.IsDefined(type, number))) {
-        unknownFields.MergeVarintField(Field.FieldNumber, (ulong) number);
+      scg::List<object> known = new scg::List<object>();
+      foreach (int number in values) {
+        object value = WireFormat.EnumValue(type, number);
+        if (value != null) known.Add(value);
+        else unknownFields.MergeVarintField(Field.FieldNumber, (ulong) number);
       }
-      return values.Where(number => global::System.Enum.IsDefined(type, number))
-          .Select(number => global::System.Enum.ToObject(type, number)).ToList();
+      return known;
     }
   }
 }
