@@ -523,7 +523,7 @@ namespace pritelor.protocol.exchange {
         // The imported files register their extensions here. Their descriptors are already
         // initialized, because InternalBuildGeneratedFileFrom received them as dependencies.
         global::pritelor.protocol.Rpc.RegisterAllExtensions(registry);
-        RegisterAllExtensions(registry);
+        global::pritelor.protocol.exchange.Exchange.RegisterAllExtensions(registry);
         global::pritelor.protocol.exchange_object_provider.ExchangeObjectProvider.RegisterAllExtensions(registry);
         global::pritelor.protocol.Entity.RegisterAllExtensions(registry);
         global::pritelor.protocol.exchange.ExchangeTypes.RegisterAllExtensions(registry);
